@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace k2DNn7
+{
+    public partial class Et53
+    {
+        private struct Zn1e8
+        {
+            public double U;
+            public PointF G;
+            public float T;
+            public float M;
+        }
+
+        private enum Wa26G
+        {
+            G,
+            n,
+            k,
+            c,
+            q
+        }
+
+        private enum w4CGs
+        {
+            T,
+            M,
+            h
+        }
+
+        private struct Ck3c5
+        {
+            public PointF F;
+            public float R;
+            public float A;
+        }
+
+        private struct s4GLy
+        {
+            public PointF F;
+            public PointF A;
+            public double ax;
+            public double ay;
+        }
+
+        private enum Sx51Y
+        {
+            N,
+            C,
+            W
+        }
+
+        private enum Nj02A
+        {
+            R,
+            W,
+            C
+        }
+
+        private enum Ni7c9
+        {
+            O,
+            k,
+            f
+        }
+
+        private enum f5H7L
+        {
+            c,
+            j,
+            B
+        }
+
+        private enum Rb74M
+        {
+            G,
+            n,
+            k,
+            c
+        }
+
+        private enum q3ERz
+        {
+            F,
+            A,
+            o
+        }
+
+        private enum s3E6K
+        {
+            q,
+            n,
+            K,
+            o
+        }
+
+        internal sealed class e4JKt
+        {
+            public double o;
+
+            private bool m0QJf(y8MSq b)
+            {
+                return b.m == Wa26G.n && b.y <= o;
+            }
+        }
+
+        internal sealed class Jn92L
+        {
+            public double O;
+
+            private bool r0NBa(y8MSq b)
+            {
+                return b.y <= O && b.y + b.g >= O;
+            }
+        }
+
+        internal sealed class Tk9y8
+        {
+            public double q;
+
+            private bool Tj85L(St96T b)
+            {
+                return b.j <= q && b.j + b.l >= q;
+            }
+        }
+
+        private enum Ds51X
+        {
+            D,
+            n
+        }
+
+        [Serializable]
+        internal sealed partial class z3W5R
+        {
+            public static readonly Et53.z3W5R bl;
+            public static Func<object, object> bm;
+            public static x3QN<object, object> bo;
+            public static Hd4o<object, object> br;
+            public static Func<Bitmap, int> bs;
+            public static Func<ImageCodecInfo, bool> bt;
+
+            static z3W5R()
+            {
+                bl = new Et53.z3W5R();
+            }
+
+            internal object Jo3t9(object b)
+            {
+                object d = NewLateBinding.LateGet(b, null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(11, 0, 2054414722), new object[0], null, null, null);
+                return d;
+            }
+
+            private double Ft74Q(y8MSq b)
+            {
+                double d = b.y;
+                return d;
+            }
+
+            internal object p6T3C(object b)
+            {
+                object d = NewLateBinding.LateGet(b, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 8, 526090415, null), new object[0], null, null, null);
+                return d;
+            }
+
+            private double k6B3T(Fd5a2 b)
+            {
+                List<Pn34W> g = b.i;
+                if (bp == null)
+                {
+                    bp = new Func<Pn34W, double>(bl.Np37B);
+                }
+                double d = System.Linq.Enumerable.Sum<Pn34W>(g, bp);
+                return d;
+            }
+
+            private double Np37B(Pn34W b)
+            {
+                double d = b.V;
+                return d;
+            }
+
+            internal object y9YPd(object b)
+            {
+                object d = Operators.CompareObjectGreater(NewLateBinding.LateGet(b, null, x2MHd5.Sd06Tp.k8F5Jo(0, 1639069883, 'Ó', typeof(Et53.Pk60R)), new object[0], null, null, null), 0, false);
+                return d;
+            }
+
+            internal int Aj07R(Bitmap b)
+            {
+                int d = checked(b.Width * b.Height * 4);
+                return d;
+            }
+
+            internal bool p2YCg(ImageCodecInfo b)
+            {
+                bool d = Operators.CompareString(b.MimeType, x2MHd5.Sd06Tp.k8F5Jo(0, 1639069830, 'L', typeof(Na15J.Wm0t3)), false) == 0;
+                return d;
+            }
+        }
+
+        private enum x5YAd
+        {
+            s,
+            x
+        }
+
+        private sealed partial class p8D1J : IAsyncStateMachine
+        {
+            internal void o2X3J()
+            {
+                Image result = null;
+                int state = t;
+                try
+                {
+                    O = new Bitmap(j.L, j.r.R);
+                    g = Graphics.FromImage(O);
+                    try
+                    {
+                        g.Clear(j.G[1]);
+                        g.SmoothingMode = SmoothingMode.AntiAlias;
+                        g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                        N = j.f9S6(K);
+                        if (N != null)
+                        {
+                            g.DrawImage(N, 0, 0, j.L, j.r.R);
+                        }
+
+                        v = j.w1T2(K);
+                        q = v.GetEnumerator();
+                        try
+                        {
+                            while (q.MoveNext())
+                            {
+                                d = q.Current;
+                                if (d.m == Wa26G.G)
+                                {
+                                    C = j.Ly19(d.x, d.W);
+                                    if (C != null)
+                                    {
+                                        bi = j.w7Q5(d, K);
+                                        g.Transform = bi;
+                                        g.DrawImage(C, d.C.X, d.C.Y);
+                                        g.ResetTransform();
+                                    }
+                                }
+                            }
+                        }
+                        finally
+                        {
+                            if (state < 0)
+                            {
+                                q.Dispose();
+                            }
+                        }
+
+                        F = j.Jk92(K).GetEnumerator();
+                        try
+                        {
+                            while (F.MoveNext())
+                            {
+                                bj = F.Current;
+                                bj.V(g, K);
+                            }
+                        }
+                        finally
+                        {
+                            if (state < 0)
+                            {
+                                F.Dispose();
+                            }
+                        }
+
+                        c = j.y5L1(K).GetEnumerator();
+                        try
+                        {
+                            while (c.MoveNext())
+                            {
+                                w = c.Current;
+                                R = j.c[w.o];
+                                bk = new SolidBrush(w.x);
+                                g.DrawString(w.t, R, bk, w.an);
+                            }
+                        }
+                        finally
+                        {
+                            if (state < 0)
+                            {
+                                c.Dispose();
+                            }
+                        }
+
+                        j.am.Zp70N(g, j.L, j.r.R);
+                        j.Ef74(g, j.al);
+                    }
+                    finally
+                    {
+                        if (state < 0 && g != null)
+                        {
+                            ((IDisposable)g).Dispose();
+                        }
+                    }
+
+                    result = O;
+                }
+                catch (Exception ex)
+                {
+                    ProjectData.SetProjectError(ex);
+                    t = -2;
+                    o.SetException(ex);
+                    ProjectData.ClearProjectError();
+                    return;
+                }
+
+                t = -2;
+                o.SetResult(result as Bitmap);
+            }
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                this.o2X3J();
+            }
+
+            [DebuggerNonUserCode]
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine b)
+            {
+            }
+        }
+    }
+}
