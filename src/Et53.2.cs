@@ -15,7 +15,7 @@ namespace k2DNn7
 	{
 		public void Re78()
 		{
-			this.r.B.Cancel();
+			this.state.B.Cancel();
 			this.Lr8z(x2MHd5.k8BEm9.o4BYx8.a2N5Td(5L, 692280876, 4));
 		}
 
@@ -23,7 +23,7 @@ namespace k2DNn7
 		{
 			Et53 renderer = this;
 			bool p = true;
-			renderer.r.P = p;
+			renderer.state.P = p;
 			this.Lr8z(x2MHd5.Sd06Tp.k8F5Jo(8, 1639069761, 'Ø', typeof(Et53.r0J4M)));
 		}
 
@@ -31,14 +31,14 @@ namespace k2DNn7
 		{
 			Et53 renderer = this;
 			bool p = false;
-			renderer.r.P = p;
+			renderer.state.P = p;
 			this.Lr8z(x2MHd5.k8BEm9.j1WAm8.c6J8Kd(13, 3, 2054414718));
 			r4DWz5.r[183] = (char)(((uint)r4DWz5.r[183] ^ (uint)r4DWz5.r[313]) & 42u);
 		}
 
 		private Image Ly19(string key, string name)
 		{
-			return (Image)((!this.f.ContainsKey(key)) ? null : this.f[key].y8YGg(name));
+			return (Image)((!this.sprites.ContainsKey(key)) ? null : this.sprites[key].Find(name));
 		}
 
 		private Matrix w7Q5(y8MSq keyframe, double time)
@@ -59,15 +59,15 @@ namespace k2DNn7
 		private List<Dx5o6> Jk92(double time)
 		{
 			List<Dx5o6> result = new List<Dx5o6>();
-			foreach (y8MSq current in this.O)
+			foreach (y8MSq current in this.timelineEntries)
 			{
 				if (current.m == Wa26G.k && current.y <= time && current.y + current.g >= time)
 				{
-					bool found = this.N.ContainsKey(current.v);
+					bool found = this.transitions.ContainsKey(current.v);
 					Yb54Qm.g[180] = (byte)((uint)Yb54Qm.g[180] * (uint)Yb54Qm.g[156] & 203u);
 					if (found)
 					{
-						result.Add(this.N[current.v]);
+						result.Add(this.transitions[current.v]);
 					}
 				}
 			}
@@ -78,7 +78,7 @@ namespace k2DNn7
 		{
 			Tk9y8 filter = new Tk9y8();
 			filter.q = time;
-			return this.v.Where(new Func<St96T, bool>(filter.Tj85L)).ToList<St96T>();
+			return this.sceneObjects.Where(new Func<St96T, bool>(filter.Tj85L)).ToList<St96T>();
 		}
 
 		private double m4DL(double progress, Rb74M easing)
@@ -105,11 +105,11 @@ namespace k2DNn7
 
 		private void Ef74(Graphics graphics, string layerKey)
 		{
-			if (!this.q.ContainsKey(layerKey))
+			if (!this.styles.ContainsKey(layerKey))
 			{
 				return;
 			}
-			Sg29H effect = this.q[layerKey];
+			Sg29H effect = this.styles[layerKey];
 			graphics.SmoothingMode = SmoothingMode.HighQuality;
 			IDisposable pen = new Pen(Color.Black, effect.R);
 			switch (effect.T)
@@ -183,20 +183,20 @@ namespace k2DNn7
 			ImageAttributes imageAttributes = new ImageAttributes();
 			m9Z1Rn.C[37] = (char)((int)(m9Z1Rn.C[37] ^ Wq6d3R.M[154]) & 191);
 			imageAttributes.SetColorMatrix(newColorMatrix);
-			graphics.DrawImage(this.M, new Rectangle(0, 0, this.L, this.r.R), 0, 0, this.L, this.r.R, GraphicsUnit.Pixel, imageAttributes);
+			graphics.DrawImage(this.canvas, new Rectangle(0, 0, this.frameWidth, this.state.R), 0, 0, this.frameWidth, this.state.R, GraphicsUnit.Pixel, imageAttributes);
 		}
 
 		private void Wj6x(Graphics graphics)
 		{
-			using (Bitmap bitmap = new Bitmap(this.L, this.r.R))
+			using (Bitmap bitmap = new Bitmap(this.frameWidth, this.state.R))
 			{
 				using (Graphics bitmapGraphics = Graphics.FromImage(bitmap))
 				{
-					bitmapGraphics.DrawImage(this.M, 0, 0);
-					int lastX = checked(this.L - 1);
+					bitmapGraphics.DrawImage(this.canvas, 0, 0);
+					int lastX = checked(this.frameWidth - 1);
 					for (int x = 0; x <= lastX; x++)
 					{
-						int lastY = checked(this.r.R - 1);
+						int lastY = checked(this.state.R - 1);
 						for (int y = 0; y <= lastY; y++)
 						{
 							Color color = bitmap.GetPixel(x, y);
@@ -212,8 +212,8 @@ namespace k2DNn7
 		private Color j6NS(Color color)
 		{
 			double num = 1.7976931348623157E+308;
-			Color result = this.G[0];
-			foreach (Color current in this.G)
+			Color result = this.palette[0];
+			foreach (Color current in this.palette)
 			{
 				double num2 = Math.Pow((double)((int)color.R - (int)current.R), 2.0);
 				double num3 = Math.Pow((double)((int)color.G - (int)current.G), 2.0);
@@ -231,14 +231,14 @@ namespace k2DNn7
 		private void Cr5p(Graphics graphics)
 		{
 			Brush brush = new HatchBrush(HatchStyle.DiagonalCross, Color.FromArgb(128, Color.Black), Color.Transparent);
-			graphics.FillRectangle(brush, 0, 0, this.L, this.r.R);
+			graphics.FillRectangle(brush, 0, 0, this.frameWidth, this.state.R);
 		}
 
 		private void Zw47(Graphics graphics)
 		{
-			using (LinearGradientBrush brush = new LinearGradientBrush(new Point(0, 0), new Point(this.L, this.r.R), Color.FromArgb(50, Color.Black), Color.Transparent))
+			using (LinearGradientBrush brush = new LinearGradientBrush(new Point(0, 0), new Point(this.frameWidth, this.state.R), Color.FromArgb(50, Color.Black), Color.Transparent))
 			{
-				graphics.FillRectangle(brush, 0, 0, this.L, this.r.R);
+				graphics.FillRectangle(brush, 0, 0, this.frameWidth, this.state.R);
 			}
 		}
 
@@ -246,24 +246,24 @@ namespace k2DNn7
 		{
 			using (SolidBrush brush = new SolidBrush(Color.FromArgb(30, Color.Black)))
 			{
-				graphics.FillRectangle(brush, 0, 0, this.L, this.r.R);
+				graphics.FillRectangle(brush, 0, 0, this.frameWidth, this.state.R);
 			}
 		}
 
 		private void m4G1(Bitmap frame)
 		{
-			PictureBox pictureBox = ((Control)this.t).Controls.OfType<PictureBox>().FirstOrDefault<PictureBox>();
+			PictureBox pictureBox = ((Control)this.previewForm).Controls.OfType<PictureBox>().FirstOrDefault<PictureBox>();
 			if (pictureBox != null)
 			{
 				pictureBox.Image = frame;
-				this.t.Refresh();
+				this.previewForm.Refresh();
 			}
 		}
 
 		private void q8GZ(int frameIndex, Bitmap frame)
 		{
-			string text = Path.Combine(this.F, string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261108, 8), this.o, frameIndex));
-			frame.Save(text, this.r.S);
+			string text = Path.Combine(this.outputFolder, string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261108, 8), this.outputName, frameIndex));
+			frame.Save(text, this.state.S);
 			this.Lr8z(string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090360, null), frameIndex, text));
 			m9Z1Rn.C[179] = (char)(((int)m9Z1Rn.C[179] | frameIndex) & 78);
 		}
@@ -271,13 +271,13 @@ namespace k2DNn7
 		public void Yw07(string outputPath, string extra)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			int num2 = checked(this.r.a - 1);
+			int num2 = checked(this.state.a - 1);
 			int num3 = 0;
 			while (num3 <= num2)
 			{
-				string framePath = Path.Combine(this.F, string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261114, 6), this.o, num3));
+				string framePath = Path.Combine(this.outputFolder, string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261114, 6), this.outputName, num3));
 				stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.p0D8Fw(null, 387588651, 5, 7), framePath));
-				stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.p0D8Fw(null, 387588637, 0, 11), 1.0 / (double)this.A));
+				stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.p0D8Fw(null, 387588637, 0, 11), 1.0 / (double)this.framesPerSecond));
 				num3 = checked(num3 + 1);
 			}
 			File.WriteAllText(Path.ChangeExtension(outputPath, x2MHd5.k8BEm9.p0D8Fw(null, 387588610, 0, 1)), stringBuilder.ToString());

@@ -34,7 +34,7 @@ namespace k2DNn7
 
         private void Gm67(string message)
         {
-            if (r.g)
+            if (state.g)
             {
                 string line = string.Format(x2MHd5.k8BEm9.j1WAm8.c6J8Kd(12, 4, 2054415351), DateTime.Now, message);
             }
@@ -102,7 +102,7 @@ namespace k2DNn7
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
                 graphics.CompositingMode = CompositingMode.SourceOver;
-                float[,] grid = new float[L, r.R];
+                float[,] grid = new float[frameWidth, state.R];
                 foreach (object item in items)
                 {
                     Matrix transform = g0MZ(item, settings);
@@ -136,10 +136,10 @@ namespace k2DNn7
         private void Ps9r(float[,] grid, object item, Matrix transform)
         {
             float falloff = Conversions.ToSingle(NewLateBinding.LateGet(item, null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(4, 4, 2054415161), new object[0], null, null, null));
-            int lastX = checked(L - 1);
+            int lastX = checked(frameWidth - 1);
             for (int x = 0; x <= lastX; x = checked(x + 1))
             {
-                int lastY = checked(r.R - 1);
+                int lastY = checked(state.R - 1);
                 for (int y = 0; y <= lastY; y = checked(y + 1))
                 {
                     PointF local = k4NP(new PointF(x, y), transform);
@@ -154,12 +154,12 @@ namespace k2DNn7
 
         private void n0AG(Graphics graphics, float[,] grid, float intensity)
         {
-            using (Bitmap image = new Bitmap(L, r.R))
+            using (Bitmap image = new Bitmap(frameWidth, state.R))
             {
-                int lastX = checked(L - 1);
+                int lastX = checked(frameWidth - 1);
                 for (int x = 0; x <= lastX; x = checked(x + 1))
                 {
-                    int lastY = checked(r.R - 1);
+                    int lastY = checked(state.R - 1);
                     for (int y = 0; y <= lastY; y = checked(y + 1))
                     {
                         int alpha = checked((int)Math.Round((double)Math.Min(255f, grid[x, y] * intensity * 255f)));

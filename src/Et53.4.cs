@@ -117,7 +117,7 @@ private List<Point> s3SA(int x, int y, Qr94P vector, float length)
     {
         int pointX = checked((int)Math.Round((double)(x + stepX * i)));
         int pointY = checked((int)Math.Round((double)(y + stepY * i)));
-        if (pointX >= 0 && pointX < L && pointY >= 0 && pointY < r.R)
+        if (pointX >= 0 && pointX < frameWidth && pointY >= 0 && pointY < state.R)
         {
             points.Add(new Point(pointX, pointY));
         }
@@ -150,10 +150,10 @@ public void Ep5m(Bitmap image, object layer, double depth)
     {
         graphics.TextRenderingHint = TextRenderingHint.AntiAlias;
         object relativeDepth = Operators.DivideObject(Operators.SubtractObject(depth, NewLateBinding.LateGet(layer, null, "Baseline", new object[0], null, null, null)), NewLateBinding.LateGet(layer, null, "Height", new object[0], null, null, null));
-        double progress = j2R3(Conversions.ToDouble(relativeDepth), (s3E6K)Conversions.ToInteger(NewLateBinding.LateGet(layer, null, "Alignment", new object[0], null, null, null)));
+        double progress = Ease(Conversions.ToDouble(relativeDepth), (s3E6K)Conversions.ToInteger(NewLateBinding.LateGet(layer, null, "Alignment", new object[0], null, null, null)));
         object start = NewLateBinding.LateGet(layer, null, "Start", new object[0], null, null, null);
         object goal = NewLateBinding.LateGet(layer, null, "Goal", new object[0], null, null, null);
-        PointF location = f3P5(start == null ? default(PointF) : (PointF)start, goal == null ? default(PointF) : (PointF)goal, progress);
+        PointF location = Lerp(start == null ? default(PointF) : (PointF)start, goal == null ? default(PointF) : (PointF)goal, progress);
         object scale = Operators.AddObject(NewLateBinding.LateGet(layer, null, "MinSize", new object[0], null, null, null), Operators.MultiplyObject(Operators.SubtractObject(NewLateBinding.LateGet(layer, null, "MaxSize", new object[0], null, null, null), NewLateBinding.LateGet(layer, null, "MinSize", new object[0], null, null, null)), progress));
         int alpha = Conversions.ToInteger(Operators.MultiplyObject(Operators.AddObject(NewLateBinding.LateGet(layer, null, "MinTransparency", new object[0], null, null, null), Operators.MultiplyObject(Operators.SubtractObject(NewLateBinding.LateGet(layer, null, "MaxTransparency", new object[0], null, null, null), NewLateBinding.LateGet(layer, null, "MinTransparency", new object[0], null, null, null)), progress)), 255));
         using (Matrix transform = new Matrix())
@@ -168,7 +168,7 @@ public void Ep5m(Bitmap image, object layer, double depth)
             }
         }
     }
-    this.Cs8i7(string.Format("Text layer: {0}: Drawn text.", depth));
+    this.Lr8z(string.Format("Text layer: {0}: Drawn text.", depth));
 }
 }
 }

@@ -49,7 +49,7 @@ namespace k2DNn7 {
                 animation.V.Add(frame);
                 time += step;
             }
-            this.Cs8i7(string.Format("Generated {0} frames", animation.V.Count));
+            this.Lr8z(string.Format("Generated {0} frames", animation.V.Count));
             return animation;
         }
 
@@ -60,11 +60,11 @@ namespace k2DNn7 {
         private float GetScale(double time, Rj9f6 settings) => 1f;
 
         public void m9MK(Bitmap target, float[,] noise, float strength) {
-            Bitmap mask = new Bitmap(L, r.R);
+            Bitmap mask = new Bitmap(frameWidth, state.R);
             try {
-                int lastX = checked (L - 1);
+                int lastX = checked (frameWidth - 1);
                 for (int x = 0; x <= lastX; ++x) {
-                    int lastY = checked (r.R - 1);
+                    int lastY = checked (state.R - 1);
                     for (int y = 0; y <= lastY; ++y) {
                         int alpha = checked ((int) Math.Round((double) Math.Min(255f, this.GetNeighbourRatio(x, y, noise) * strength * 255f)));
                         mask.SetPixel(x, y, Color.FromArgb(alpha, Color.Black));
@@ -78,7 +78,7 @@ namespace k2DNn7 {
                 if (mask != null)
                     mask.Dispose();
             }
-            this.Cs8i7(string.Format("Applied Worley noisy mask with alpha strength of {0}", strength));
+            this.Lr8z(string.Format("Applied Worley noisy mask with alpha strength of {0}", strength));
         }
 
         private float GetNeighbourRatio(int x, int y, float[,] noise) {
@@ -89,8 +89,8 @@ namespace k2DNn7 {
             while (angle <= 6.2831853071795862) {
                 int offsetX = checked ((int) Math.Round(Math.Cos(angle) * 5.0));
                 int offsetY = checked ((int) Math.Round(Math.Sin(angle) * 5.0));
-                int sampleX = checked (Math.Min(Math.Max(0, x + offsetX), L - 1));
-                int sampleY = checked (Math.Min(Math.Max(0, y + offsetY), r.R - 1));
+                int sampleX = checked (Math.Min(Math.Max(0, x + offsetX), frameWidth - 1));
+                int sampleY = checked (Math.Min(Math.Max(0, y + offsetY), state.R - 1));
                 if (noise[sampleX, sampleY] < centre)
                     lower += 1f;
                 angle += 0.78539816339744828;
@@ -99,7 +99,7 @@ namespace k2DNn7 {
         }
 
         public void f1EH(Bitmap target, List<object> rays, object light) {
-            Bitmap layer = new Bitmap(L, r.R);
+            Bitmap layer = new Bitmap(frameWidth, state.R);
             try {
                 using (Graphics graphics = Graphics.FromImage(layer)) {
                     graphics.Clear(Color.White);
@@ -114,7 +114,7 @@ namespace k2DNn7 {
                 if (layer != null)
                     layer.Dispose();
             }
-            this.Cs8i7(string.Format("Drew {0} rays", rays.Count));
+            this.Lr8z(string.Format("Drew {0} rays", rays.Count));
         }
 
         private void DrawShadow(Graphics graphics, m0A9B ray, i5AXj light) {
@@ -151,7 +151,7 @@ namespace k2DNn7 {
             ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(info => info.FormatID == ImageFormat.Png.Guid);
             using (MemoryStream stream = new MemoryStream()) {
                 image.Save(stream, codec, encoderParameters);
-                this.Cs8i7(string.Format("Built single image ({0} quality Png)", quality));
+                this.Lr8z(string.Format("Built single image ({0} quality Png)", quality));
                 return stream.ToArray();
             }
         }

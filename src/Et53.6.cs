@@ -124,7 +124,7 @@ namespace k2DNn7
 
         private void Log(string message)
         {
-            if (r.g)
+            if (state.g)
             {
                 IConvertible line = string.Format(x2MHd5.k8BEm9.j1WAm8.c6J8Kd(2, 4, 2054416055), (object) DateTime.Now, (object) message, (object) Environment.NewLine);
             }
@@ -145,7 +145,7 @@ namespace k2DNn7
             public Et53.Rb74M U;
         }
 
-        private sealed class d3K6Z
+        internal sealed class d3K6Z
         {
             public int g;
             public double c;
@@ -226,7 +226,7 @@ namespace k2DNn7
             }
         }
 
-        private sealed class y8MSq
+        internal sealed class y8MSq
         {
             public double y;
             public double g;
@@ -245,7 +245,7 @@ namespace k2DNn7
             public Et53.Rb74M D;
         }
 
-        private sealed class x5Y7D
+        internal sealed class x5Y7D
         {
             private x2MHd5.k8BEm9.j1WAm8.f0XRe5 t;
             public x5Y7D()
@@ -272,7 +272,7 @@ namespace k2DNn7
             }
         }
 
-        private abstract class Dx5o6
+        internal abstract class Dx5o6
         {
             public abstract void V(Graphics p0, double p1);
         }

@@ -29,7 +29,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class b8T9C
+		internal sealed class b8T9C
 		{
 			public double a;
 
@@ -42,7 +42,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class St96T
+		internal sealed class St96T
 		{
 			public double j;
 
@@ -244,7 +244,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class Ly2r7
+		internal sealed class Ly2r7
 		{
 			public float d;
 
@@ -257,7 +257,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class z6D8B
+		internal sealed class z6D8B
 		{
 			public PointF R;
 
@@ -341,7 +341,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class Rj9f6
+		internal sealed class Rj9f6
 		{
 			public double d;
 
@@ -427,7 +427,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class r0J4M
+		internal sealed class r0J4M
 		{
 			public double a;
 
@@ -547,7 +547,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class a5FPk
+		internal sealed class a5FPk
 		{
 			public PointF L;
 
@@ -567,7 +567,7 @@ namespace k2DNn7
 			public float M;
 		}
 
-		private struct k6J1Q
+		internal struct k6J1Q
 		{
 			private Qr94P[,] q;
 
@@ -582,7 +582,7 @@ namespace k2DNn7
 			}
 		}
 
-		private struct Qr94P
+		internal struct Qr94P
 		{
 			public float c;
 
@@ -685,7 +685,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class m0A9B
+		internal sealed class m0A9B
 		{
 			public PointF c;
 
@@ -700,7 +700,7 @@ namespace k2DNn7
 		}
 
 		[CompilerGenerated]
-		private sealed class y2D0G
+		internal sealed class y2D0G
 		{
 			public y2D0G()
 			{
@@ -715,7 +715,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed class d4XBm
+		internal sealed class d4XBm
 		{
 			public double G;
 
@@ -763,7 +763,7 @@ namespace k2DNn7
 
 		[StructLayout(LayoutKind.Auto)]
 		[CompilerGenerated]
-		private sealed partial class Hi60F : IAsyncStateMachine
+		private sealed partial class Hi60F
 		{
 			public int T;
 

@@ -12,7 +12,7 @@ namespace k2DNn7
 {
     public partial class Et53
     {
-        private struct Zn1e8
+        internal struct Zn1e8
         {
             public double U;
             public PointF G;
@@ -20,7 +20,7 @@ namespace k2DNn7
             public float M;
         }
 
-        private enum Wa26G
+        internal enum Wa26G
         {
             G,
             n,
@@ -29,7 +29,7 @@ namespace k2DNn7
             q
         }
 
-        private enum w4CGs
+        internal enum w4CGs
         {
             T,
             M,
@@ -43,7 +43,7 @@ namespace k2DNn7
             public float A;
         }
 
-        private struct s4GLy
+        internal struct s4GLy
         {
             public PointF F;
             public PointF A;
@@ -55,7 +55,8 @@ namespace k2DNn7
         {
             N,
             C,
-            W
+            W,
+            g
         }
 
         private enum Nj02A
@@ -72,14 +73,14 @@ namespace k2DNn7
             f
         }
 
-        private enum f5H7L
+        internal enum f5H7L
         {
             c,
             j,
             B
         }
 
-        private enum Rb74M
+        internal enum Rb74M
         {
             G,
             n,
@@ -87,7 +88,7 @@ namespace k2DNn7
             c
         }
 
-        private enum q3ERz
+        internal enum q3ERz
         {
             F,
             A,
@@ -106,7 +107,7 @@ namespace k2DNn7
         {
             public double o;
 
-            private bool m0QJf(y8MSq b)
+            internal bool m0QJf(y8MSq b)
             {
                 return b.m == Wa26G.n && b.y <= o;
             }
@@ -116,7 +117,7 @@ namespace k2DNn7
         {
             public double O;
 
-            private bool r0NBa(y8MSq b)
+            internal bool r0NBa(y8MSq b)
             {
                 return b.y <= O && b.y + b.g >= O;
             }
@@ -126,7 +127,7 @@ namespace k2DNn7
         {
             public double q;
 
-            private bool Tj85L(St96T b)
+            internal bool Tj85L(St96T b)
             {
                 return b.j <= q && b.j + b.l >= q;
             }
@@ -138,6 +139,10 @@ namespace k2DNn7
             n
         }
 
+        internal delegate TResult x3QN<T, TResult>(T b);
+
+        internal delegate TResult Hd4o<T, TResult>(T b);
+
         [Serializable]
         internal sealed partial class z3W5R
         {
@@ -145,6 +150,7 @@ namespace k2DNn7
             public static Func<object, object> bm;
             public static x3QN<object, object> bo;
             public static Hd4o<object, object> br;
+            private static Func<Pn34W, double> bp;
             public static Func<Bitmap, int> bs;
             public static Func<ImageCodecInfo, bool> bt;
 
@@ -159,7 +165,7 @@ namespace k2DNn7
                 return d;
             }
 
-            private double Ft74Q(y8MSq b)
+            internal double Ft74Q(y8MSq b)
             {
                 double d = b.y;
                 return d;
@@ -207,34 +213,53 @@ namespace k2DNn7
             }
         }
 
-        private enum x5YAd
+        internal enum x5YAd
         {
             s,
             x
         }
 
-        private sealed partial class p8D1J : IAsyncStateMachine
+        internal sealed partial class p8D1J : IAsyncStateMachine
         {
+            public int t;
+            public AsyncTaskMethodBuilder<Bitmap> o;
+            internal Et53 j;
+            internal double K;
+            internal Bitmap O;
+            internal Graphics g;
+            internal Image N;
+            internal List<y8MSq> v;
+            internal List<y8MSq>.Enumerator q;
+            internal y8MSq d;
+            internal Image C;
+            internal Matrix bi;
+            internal List<Dx5o6>.Enumerator F;
+            internal Dx5o6 bj;
+            internal List<St96T>.Enumerator c;
+            internal St96T w;
+            internal Font R;
+            internal SolidBrush bk;
+
             internal void o2X3J()
             {
                 Image result = null;
                 int state = t;
                 try
                 {
-                    O = new Bitmap(j.L, j.r.R);
+                    O = new Bitmap(j.frameWidth, j.state.R);
                     g = Graphics.FromImage(O);
                     try
                     {
-                        g.Clear(j.G[1]);
+                        g.Clear(j.palette[1]);
                         g.SmoothingMode = SmoothingMode.AntiAlias;
                         g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                        N = j.f9S6(K);
+                        N = j.GetImageAt(K);
                         if (N != null)
                         {
-                            g.DrawImage(N, 0, 0, j.L, j.r.R);
+                            g.DrawImage(N, 0, 0, j.frameWidth, j.state.R);
                         }
 
-                        v = j.w1T2(K);
+                        v = j.GetEntriesAt(K);
                         q = v.GetEnumerator();
                         try
                         {
@@ -285,7 +310,7 @@ namespace k2DNn7
                             while (c.MoveNext())
                             {
                                 w = c.Current;
-                                R = j.c[w.o];
+                                R = j.fonts[w.o];
                                 bk = new SolidBrush(w.x);
                                 g.DrawString(w.t, R, bk, w.an);
                             }
@@ -298,8 +323,8 @@ namespace k2DNn7
                             }
                         }
 
-                        j.am.Zp70N(g, j.L, j.r.R);
-                        j.Ef74(g, j.al);
+                        j.activeProfile.Zp70N(g, j.frameWidth, j.state.R);
+                        j.Ef74(g, j.currentStyle);
                     }
                     finally
                     {

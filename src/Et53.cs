@@ -243,7 +243,7 @@ namespace k2DNn7
             {
                 this.sprites.Add(键, new x5Y7D());
             }
-            this.sprites[键].n8TAk(名称, Image.FromFile(路径));
+            this.sprites[键].Add(名称, Image.FromFile(路径));
             this.Lr8z(string.Format(k8BEm9.j1WAm8.c6J8Kd(13, 5, 2054414661), 名称, 键));
         }
 

@@ -43,12 +43,12 @@ namespace k2DNn7
 
         public Bitmap Jz39S()
         {
-            return new Bitmap(F.S);
+            return new Bitmap(_transparentCanvas);
         }
 
         public void j5M0W(string a)
         {
-            Bitmap copy = new Bitmap(F.S);
+            Bitmap copy = new Bitmap(_transparentCanvas);
             copy.Save(a, ImageFormat.Png);
             copy.Dispose();
         }
@@ -58,8 +58,8 @@ namespace k2DNn7
             bool result;
             if (File.Exists(a))
             {
-                F.S = new Bitmap(a);
-                Mg0q5();
+                _transparentCanvas = new Bitmap(a);
+                UpdateProjection();
                 result = true;
             }
             else
@@ -71,45 +71,45 @@ namespace k2DNn7
 
         public void n6JKq(double a, double b, double c, double e)
         {
-            B[0, 0] = a;
-            B[1, 1] = b;
-            B[0, 2] = c;
-            B[1, 2] = e;
-            Mg0q5();
+            cameraMatrix[0, 0] = a;
+            cameraMatrix[1, 1] = b;
+            cameraMatrix[0, 2] = c;
+            cameraMatrix[1, 2] = e;
+            UpdateProjection();
         }
 
         public int k4L6H()
         {
-            return x.Count;
+            return objectList.Count;
         }
 
         public void Hx53E()
         {
-            x.Clear();
-            Mg0q5();
-            Wt30S();
+            objectList.Clear();
+            UpdateProjection();
+            RenderObjects();
         }
 
         public bool Zf9j7()
         {
-            return d == b0G2Rq.k;
+            return currentState == b0G2Rq.k;
         }
 
         public void i6K0X(string a, Color b)
         {
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                NewLateBinding.LateSet(K, null, x2MHd5.Sd06Tp.k8F5Jo(7, 1639070155, '\u0087', typeof(Et53.Zn1e8)), new object[] { b }, null, null);
-                Wt30S();
+                NewLateBinding.LateSet(objectList[a], null, x2MHd5.Sd06Tp.k8F5Jo(7, 1639070155, '\u0087', typeof(Et53.Zn1e8)), new object[] { b }, null, null);
+                RenderObjects();
             }
         }
 
         public object Lt7i6(string a)
         {
             object result;
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                result = NewLateBinding.LateGet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 8, 526090685, null), new object[0], null, null, null);
+                result = NewLateBinding.LateGet(objectList[a], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 8, 526090685, null), new object[0], null, null, null);
             }
             else
             {
@@ -120,38 +120,38 @@ namespace k2DNn7
 
         public bool Fa75K(string a)
         {
-            return x.ContainsKey(a);
+            return objectList.ContainsKey(a);
         }
 
         public string[] Mj14Q()
         {
-            return x.Keys.ToArray();
+            return objectList.Keys.ToArray();
         }
 
         public void Zt9b5(string a)
         {
             if (!string.IsNullOrEmpty(a))
             {
-                F.g = a;
+                calibrationStatus = a;
             }
         }
 
         public string Ex5o8()
         {
-            return (string)F.g;
+            return (string)calibrationStatus;
         }
 
         public double i0AMc(string a)
         {
             double result;
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                object target = J;
+                object target = _calibrationManager;
                 string memberName = x2MHd5.k8BEm9.o4BYx8.a2N5Td(7L, 692280380, 3);
-                object item = K;
+                object item = objectList[a];
                 object[] arguments = new object[2];
                 arguments[0] = NewLateBinding.LateGet(item, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(a, 8, 526090685, null), new object[0], null, null, null);
-                arguments[1] = F.V;
+                arguments[1] = _poseState;
                 bool[] copyBack = new bool[] { true, true };
                 object value = NewLateBinding.LateGet(target, null, memberName, arguments, null, null, copyBack);
                 if (copyBack[0])
@@ -160,7 +160,7 @@ namespace k2DNn7
                 }
                 if (copyBack[1])
                 {
-                    F.V = RuntimeHelpers.GetObjectValue(arguments[1]);
+                    _poseState = RuntimeHelpers.GetObjectValue(arguments[1]);
                 }
                 result = Conversions.ToDouble(value);
             }
@@ -173,21 +173,21 @@ namespace k2DNn7
 
         public void f4S9B(string a, double b)
         {
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                NewLateBinding.LateGet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[0], null, null, null);
-                NewLateBinding.LateSet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[] { new object() }, null, null);
-                Wt30S();
+                NewLateBinding.LateGet(objectList[a], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[0], null, null, null);
+                NewLateBinding.LateSet(objectList[a], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[] { new object() }, null, null);
+                RenderObjects();
             }
         }
 
         public bool Qk41L(string a, string b)
         {
             bool result;
-            if (x.ContainsKey(a) && !x.ContainsKey(b))
+            if (objectList.ContainsKey(a) && !objectList.ContainsKey(b))
             {
-                x.Add(b, new object());
-                Mg0q5();
+                objectList.Add(b, new object());
+                UpdateProjection();
                 result = true;
             }
             else
@@ -204,25 +204,25 @@ namespace k2DNn7
             for (int index = 0; index < b.Length; index = checked(index + 1))
             {
                 string name = b[index];
-                if (x.ContainsKey(name))
+                if (objectList.ContainsKey(name))
                 {
                     NewLateBinding.LateSet(total, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261498, 1), new object[]
                     {
                         Operators.AddObject(
                             NewLateBinding.LateGet(total, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261501, 6), new object[0], null, null, null),
-                            NewLateBinding.LateGet(NewLateBinding.LateGet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(a, 5, 526090672, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261501, 6), new object[0], null, null, null))
+                            NewLateBinding.LateGet(NewLateBinding.LateGet(objectList[name], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(a, 5, 526090672, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261501, 6), new object[0], null, null, null))
                     }, null, null);
                     NewLateBinding.LateSet(total, null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(15, 6, 2054414471), new object[]
                     {
                         Operators.AddObject(
                             NewLateBinding.LateGet(total, null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(15, 2, 2054414467), new object[0], null, null, null),
-                            NewLateBinding.LateGet(NewLateBinding.LateGet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 6, 526090675, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(13, 4, 2054414469), new object[0], null, null, null))
+                            NewLateBinding.LateGet(NewLateBinding.LateGet(objectList[name], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 6, 526090675, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(13, 4, 2054414469), new object[0], null, null, null))
                     }, null, null);
                     NewLateBinding.LateSet(total, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(a, 6, 526090679, null), new object[]
                     {
                         Operators.AddObject(
                             NewLateBinding.LateGet(total, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090677, null), new object[0], null, null, null),
-                            NewLateBinding.LateGet(NewLateBinding.LateGet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(a, 4, 526090677, null), new object[0], null, null, null))
+                            NewLateBinding.LateGet(NewLateBinding.LateGet(objectList[name], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(a, 4, 526090677, null), new object[0], null, null, null))
                     }, null, null);
                     matched = checked(matched + 1);
                 }
@@ -247,36 +247,36 @@ namespace k2DNn7
 
         public void Jy25N(string a)
         {
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                x.Remove(a);
-                Mg0q5();
-                Wt30S();
+                objectList.Remove(a);
+                UpdateProjection();
+                RenderObjects();
             }
         }
 
         public void c7GTk(string a)
         {
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                NewLateBinding.LateSet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261407, 7), new object[] { true }, null, null);
+                NewLateBinding.LateSet(objectList[a], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261407, 7), new object[] { true }, null, null);
             }
         }
 
         public void f1AEk(string a)
         {
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                NewLateBinding.LateSet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261407, 7), new object[] { false }, null, null);
+                NewLateBinding.LateSet(objectList[a], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261407, 7), new object[] { false }, null, null);
             }
         }
 
         public bool d6XNs(string a)
         {
             bool result;
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                result = Conversions.ToBoolean(NewLateBinding.LateGet(K, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261402, 2), new object[0], null, null, null));
+                result = Conversions.ToBoolean(NewLateBinding.LateGet(objectList[a], null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261402, 2), new object[0], null, null, null));
             }
             else
             {
@@ -287,19 +287,19 @@ namespace k2DNn7
 
         public void Ka2r0(string a, bool b)
         {
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                NewLateBinding.LateSet(K, null, x2MHd5.k8BEm9.p0D8Fw(null, 387588712, 7, 21), new object[] { b }, null, null);
-                Wt30S();
+                NewLateBinding.LateSet(objectList[a], null, x2MHd5.k8BEm9.p0D8Fw(null, 387588712, 7, 21), new object[] { b }, null, null);
+                RenderObjects();
             }
         }
 
         public bool Ge2r8(string a)
         {
             bool result;
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                result = Conversions.ToBoolean(NewLateBinding.LateGet(K, null, x2MHd5.k8BEm9.p0D8Fw(null, 387588719, 0, 11), new object[0], null, null, null));
+                result = Conversions.ToBoolean(NewLateBinding.LateGet(objectList[a], null, x2MHd5.k8BEm9.p0D8Fw(null, 387588719, 0, 11), new object[0], null, null, null));
             }
             else
             {
@@ -310,9 +310,9 @@ namespace k2DNn7
 
         public void z8QJo(string a, string b)
         {
-            if (x.ContainsKey(a))
+            if (objectList.ContainsKey(a))
             {
-                NewLateBinding.LateSet(K, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(14L, 692280654, 0), new object[] { b }, null, null);
+                NewLateBinding.LateSet(objectList[a], null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(14L, 692280654, 0), new object[] { b }, null, null);
             }
         }
     }

@@ -10,8 +10,8 @@ namespace k2DNn7
 	{
 		public void Mo7n1G(int a, int b, double c)
 		{
-			object image = this.Bc3o6T(a, b, c);
-			Graphics graphics = Graphics.FromImage((Image)this.F.S);
+			object image = this.Fe9y8(a, b, c);
+			Graphics graphics = Graphics.FromImage((Image)this._transparentCanvas);
 			try
 			{
 				graphics.DrawImage(image as Bitmap, 0, 0);
@@ -28,7 +28,7 @@ namespace k2DNn7
 
 		public void o8XDi6(object a, double b)
 		{
-			foreach (object obj in this.x.Values)
+			foreach (object obj in this.objectList.Values)
 			{
 				if (Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(obj, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261401, 1), new object[0], null, null, null))))
 				{
@@ -49,7 +49,7 @@ namespace k2DNn7
 					}
 				}
 			}
-			this.Wt30S();
+			this.RenderObjects();
 		}
 
 		public Bitmap t0P7Bz(int a, int b, object c, double e)
@@ -68,8 +68,8 @@ namespace k2DNn7
 						{
 							object p = RuntimeHelpers.GetObjectValue(this.Lw47Y(px, py, 0.0));
 							object q = RuntimeHelpers.GetObjectValue(new object());
-							PointF pointF = Gp61P(RuntimeHelpers.GetObjectValue(p));
-							PointF pointF2 = Gp61P(RuntimeHelpers.GetObjectValue(q));
+							PointF pointF = ProjectPoint(RuntimeHelpers.GetObjectValue(p));
+							PointF pointF2 = ProjectPoint(RuntimeHelpers.GetObjectValue(q));
 							graphics.DrawLine(new Pen(Color.FromArgb(128, 200, 200, 200), 1f), pointF.X, pointF.Y, pointF2.X, pointF2.Y);
 						}
 					}
@@ -89,7 +89,7 @@ namespace k2DNn7
 		public void He4r8A(int a, int b, object c, double e)
 		{
 			Image image = this.t0P7Bz(a, b, RuntimeHelpers.GetObjectValue(c), e);
-			Graphics graphics = Graphics.FromImage((Image)this.F.S);
+			Graphics graphics = Graphics.FromImage((Image)this._transparentCanvas);
 			try
 			{
 				graphics.DrawImage(image, 0, 0);
@@ -141,7 +141,7 @@ namespace k2DNn7
 		public void Pq50Mx(int a, int b, double c)
 		{
 			Image image = this.Ez2a3C(a, b, c);
-			Graphics graphics = Graphics.FromImage((Image)this.F.S);
+			Graphics graphics = Graphics.FromImage((Image)this._transparentCanvas);
 			try
 			{
 				graphics.DrawImage(image, 0, 0);
@@ -158,7 +158,7 @@ namespace k2DNn7
 
 		public void Ra2w1L(double a)
 		{
-			foreach (object obj in this.x.Values)
+			foreach (object obj in this.objectList.Values)
 			{
 				if (Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(obj, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261407, 7), new object[0], null, null, null))))
 				{
@@ -180,7 +180,7 @@ namespace k2DNn7
 					}
 				}
 			}
-			this.Wt30S();
+			this.RenderObjects();
 		}
 
 		public Bitmap s8F2Tn(int a, int b, double c)
@@ -193,14 +193,14 @@ namespace k2DNn7
 				try
 				{
 					((Graphics)disposable).Clear(Color.Black);
-					foreach (object obj in this.x.Values)
+					foreach (object obj in this.objectList.Values)
 					{
 						double x = Conversions.ToDouble(NewLateBinding.LateGet(NewLateBinding.LateGet(obj, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261500, 7), new object[0], null, null, null));
 						double y = Conversions.ToDouble(NewLateBinding.LateGet(NewLateBinding.LateGet(obj, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(15, 7, 2054414470), new object[0], null, null, null));
 						DateTime now = DateTime.Now;
 						double noise = y5DCk(x, y, now.Ticks);
 						double red = noise * c * 255.0;
-						PointF pointF = Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(obj, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 3, 526090678, null), new object[0], null, null, null)));
+						PointF pointF = ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(obj, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 3, 526090678, null), new object[0], null, null, null)));
 						((Graphics)disposable).FillEllipse(new SolidBrush(Color.FromArgb((int)Math.Round(red), 100, 100)), (float)(pointF.X - 3f), (float)(pointF.Y - 3f), 6f, 6f);
 					}
 				}
@@ -219,7 +219,7 @@ namespace k2DNn7
 		public void Cz90Sc(int a, int b, double c)
 		{
 			Image image = this.s8F2Tn(a, b, c);
-			Graphics graphics = Graphics.FromImage((Image)this.F.S);
+			Graphics graphics = Graphics.FromImage((Image)this._transparentCanvas);
 			try
 			{
 				graphics.DrawImage(image, 0, 0);

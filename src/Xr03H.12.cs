@@ -36,7 +36,7 @@ namespace k2DNn7
         public void At10Pj(int width, int height, double scale)
         {
             System.Drawing.Bitmap layer = o7DNz9(width, height, scale);
-            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image)F.S))
+            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image)_transparentCanvas))
             {
                 graphics.DrawImage(layer, 0, 0);
             }
@@ -45,7 +45,7 @@ namespace k2DNn7
 
         public void k9WHt0(object context, double delta)
         {
-            foreach (var particle in x.Values)
+            foreach (var particle in objectList.Values)
             {
                 if (Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(particle, null, "aZ", new object[] { }, null, null, null))))
                 {
@@ -55,7 +55,7 @@ namespace k2DNn7
                     }
                 }
             }
-            Wt30S();
+            RenderObjects();
         }
 
         public System.Drawing.Bitmap z7WFd3(int width, int height, object field, double time)
@@ -78,8 +78,8 @@ namespace k2DNn7
                         end = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(new object());
                         System.Drawing.PointF from;
                         System.Drawing.PointF to;
-                        from = Gp61P(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(start));
-                        to = Gp61P(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(end));
+                        from = ProjectPoint(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(start));
+                        to = ProjectPoint(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(end));
                         graphics.DrawLine(new System.Drawing.Pen(System.Drawing.Color.FromArgb(128, 0, 0, 255), 1), from.X, from.Y, to.X, to.Y);
                         py += 20;
                     }
@@ -92,7 +92,7 @@ namespace k2DNn7
         {
             System.Drawing.Bitmap layer;
             layer = z7WFd3(width, height, System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(field), time);
-            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image)F.S))
+            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image)_transparentCanvas))
             {
                 graphics.DrawImage(layer, 0, 0);
             }
@@ -131,7 +131,7 @@ namespace k2DNn7
         public void a5D3Zt(int width, int height, double intensity)
         {
             System.Drawing.Bitmap layer = Wn4d0B(width, height, intensity);
-            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image)F.S))
+            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image)_transparentCanvas))
             {
                 graphics.DrawImage(layer, 0, 0);
             }
@@ -140,7 +140,7 @@ namespace k2DNn7
 
         public void f1W7Kq(List<object> points, double delta)
         {
-            foreach (var particle in x.Values)
+            foreach (var particle in objectList.Values)
             {
                 if (Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(particle, null, "EQ", new object[] { }, null, null, null))))
                 {
@@ -158,7 +158,7 @@ namespace k2DNn7
                     }
                 }
             }
-            Wt30S();
+            RenderObjects();
         }
 
     }

@@ -16,7 +16,7 @@ namespace k2DNn7
             {
                 h.Clear(Color.Black);
                 // For each point in the graph
-                foreach (object i in x.Values)
+                foreach (object i in objectList.Values)
                 {
                     dynamic j = i;
                     // We'll draw the point in the 
@@ -29,7 +29,7 @@ namespace k2DNn7
                         k = Math.Min(k, p);
                     }
                     var l = 255d * Math.Exp(-k);
-                    var m = Gp61P(j.Cx);
+                    var m = ProjectPoint(j.Cx);
                     h.FillEllipse(new SolidBrush(Color.FromArgb((int)Math.Round(l), (int)Math.Round(l), 0)), (float)(m.X - 3f), (float)(m.Y - 3f), 6f, 6f);
                 }
             }
@@ -45,7 +45,7 @@ namespace k2DNn7
         public void DrawFeatureMap(int a, int b, List<object> c)
         {
             var e = RenderFeatureMap(a, b, c);
-            var g = Graphics.FromImage(F.S);
+            var g = Graphics.FromImage(_transparentCanvas);
             try
             {
                 g.DrawImage(e as Bitmap, 0, 0);
@@ -89,7 +89,7 @@ namespace k2DNn7
         public void DrawFog(int a, int b, double c)
         {
             var e = RenderFog(a, b, c);
-            var g = Graphics.FromImage(F.S);
+            var g = Graphics.FromImage(_transparentCanvas);
             try
             {
                 g.DrawImage(e as Bitmap, 0, 0);
@@ -105,7 +105,7 @@ namespace k2DNn7
         public void FadeNodes(object a, double b)
         {
             // lower the alpha of every node that is not bypassed
-            foreach (dynamic h in x.Values)
+            foreach (dynamic h in objectList.Values)
             {
                 if (h.Bypass != true)
                 {
@@ -116,7 +116,7 @@ namespace k2DNn7
                     h.ilO = new object();
                 }
             }
-            Wt30S();
+            RenderObjects();
         }
 
         public Bitmap RenderNodes(int a, int b, object c, double e)
@@ -127,14 +127,14 @@ namespace k2DNn7
             {
                 h.Clear(Color.Transparent);
                 // For each point in the graph
-                foreach (object i in x.Values)
+                foreach (object i in objectList.Values)
                 {
                     dynamic j = i;
-                    PointF k = Gp61P(j.Cx);
+                    PointF k = ProjectPoint(j.Cx);
                     int m = (int)j.color.A;
                     h.FillEllipse(new SolidBrush(Color.FromArgb(m, 100, 100, 100)), k.X - 3f, k.Y - 3f, 6f, 6f);
                     object o = new object();
-                    PointF p = Gp61P(o);
+                    PointF p = ProjectPoint(o);
                     h.DrawLine(new Pen(Color.FromArgb(m, 100, 100, 100)), k.X, k.Y, p.X, p.Y);
                 }
             }
@@ -149,7 +149,7 @@ namespace k2DNn7
         public void DrawNodes(int a, int b, object c, double e)
         {
             Image g = RenderNodes(a, b, c, e);
-            Graphics h = Graphics.FromImage(F.S);
+            Graphics h = Graphics.FromImage(_transparentCanvas);
             try
             {
                 h.DrawImage(g as Bitmap, 0, 0);

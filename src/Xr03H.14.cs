@@ -15,10 +15,10 @@ namespace k2DNn7
 	{
 		public void Gp5b9E(int a, int b, double c)
 		{
-			Image image = this.Ft0j7Z(a, b, c);
+			Image image = this.RenderStreak(a, b, c);
 			checked
 			{
-				Graphics graphics = Graphics.FromImage((Image)this.F.S);
+				Graphics graphics = Graphics.FromImage((Image)this._transparentCanvas);
 				try
 				{
 					graphics.DrawImage((Image)((Bitmap)((object)image)), 0, 0);
@@ -36,7 +36,7 @@ namespace k2DNn7
 
 		public void x6D5Tr(object a, double b)
 		{
-			Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.x.Values.GetEnumerator();
+			Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.objectList.Values.GetEnumerator();
 			checked
 			{
 				try
@@ -80,7 +80,7 @@ namespace k2DNn7
 				{
 					enumerator.Dispose();
 				}
-				Wt30S();
+				RenderObjects();
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace k2DNn7
 				try
 				{
 					((Graphics)((object)disposable)).Clear(Color.Transparent);
-					Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.x.Values.GetEnumerator();
+					Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.objectList.Values.GetEnumerator();
 					try
 					{
 						while (enumerator.MoveNext())
@@ -102,7 +102,7 @@ namespace k2DNn7
 							object expression = RuntimeHelpers.GetObjectValue(enumerator.Current);
 							double num = Math.Sqrt(Conversions.ToDouble(Operators.AddObject(Operators.AddObject(Operators.ExponentObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(expression, null, "Position", new object[0], null, null, null), null, "X", new object[0], null, null, null), NewLateBinding.LateGet(c, null, "X", new object[0], null, null, null)), 2), Operators.ExponentObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(expression, null, "Position", new object[0], null, null, null), null, "Y", new object[0], null, null, null), NewLateBinding.LateGet(c, null, "Y", new object[0], null, null, null)), 2)), Operators.ExponentObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(expression, null, "Position", new object[0], null, null, null), null, "Z", new object[0], null, null, null), NewLateBinding.LateGet(c, null, "Z", new object[0], null, null, null)), 2))));
 							double value = 255.0 * Math.Exp(-num * 2.0);
-							PointF pointF = this.Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(expression, null, "Position", new object[0], null, null, null)));
+							PointF pointF = this.ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(expression, null, "Position", new object[0], null, null, null)));
 							((Graphics)((object)disposable)).FillEllipse(new SolidBrush(Color.FromArgb((int)Math.Round(value), 255, 255, 255)), pointF.X - 3f, pointF.Y - 3f, 6f, 6f);
 						}
 					}
@@ -110,7 +110,7 @@ namespace k2DNn7
 					{
 						enumerator.Dispose();
 					}
-					PointF pointF2 = this.Gp61P(RuntimeHelpers.GetObjectValue(c));
+					PointF pointF2 = this.ProjectPoint(RuntimeHelpers.GetObjectValue(c));
 					((Graphics)((object)disposable)).FillEllipse(new SolidBrush(Color.White), pointF2.X - 5f, pointF2.Y - 5f, 10f, 10f);
 				}
 				finally
@@ -130,7 +130,7 @@ namespace k2DNn7
 			Bitmap image = this.Pq4g5A(a, b, RuntimeHelpers.GetObjectValue(c));
 			checked
 			{
-				Graphics graphics = Graphics.FromImage((Image)this.F.S);
+				Graphics graphics = Graphics.FromImage((Image)this._transparentCanvas);
 				try
 				{
 					graphics.DrawImage((Image)image, 0, 0);
@@ -191,7 +191,7 @@ namespace k2DNn7
 			Image image = this.f5P6Gg(a, b, c);
 			checked
 			{
-				Graphics graphics = Graphics.FromImage((Image)this.F.S);
+				Graphics graphics = Graphics.FromImage((Image)this._transparentCanvas);
 				try
 				{
 					graphics.DrawImage((Image)((Bitmap)((object)image)), 0, 0);
@@ -209,7 +209,7 @@ namespace k2DNn7
 
 		public void Wm90Zi(double a)
 		{
-			Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.x.Values.GetEnumerator();
+			Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.objectList.Values.GetEnumerator();
 			checked
 			{
 				try
@@ -235,7 +235,7 @@ namespace k2DNn7
 				{
 					enumerator.Dispose();
 				}
-				Wt30S();
+				RenderObjects();
 			}
 		}
 	}

@@ -16,7 +16,7 @@ namespace k2DNn7
             try
             {
                 graphics.Clear(Color.Transparent);
-                using (Dictionary<string, object>.ValueCollection.Enumerator enumerator = x.Values.GetEnumerator())
+                using (Dictionary<string, object>.ValueCollection.Enumerator enumerator = objectList.Values.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -25,7 +25,7 @@ namespace k2DNn7
                         double n = Conversions.ToDouble(Operators.DivideObject(NewLateBinding.LateGet(NewLateBinding.LateGet(value, null, "ExTime", new object[0], null, null, null), null, "Tag3", new object[0], null, null, null), 50));
                         double num2 = y5DCk(num, n, DateTime.Now.Ticks);
                         double num3 = num2 * c * 255.0;
-                        PointF pointF = Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(value, null, "Tag", new object[0], null, null, null)));
+                        PointF pointF = ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(value, null, "Tag", new object[0], null, null, null)));
                         graphics.FillEllipse(new SolidBrush(checked(Color.FromArgb((int)System.Math.Round(num3), 0, (int)System.Math.Round(num3), (int)System.Math.Round(num3)))), pointF.X - 3f, pointF.Y - 3f, 6f, 6f);
                     }
                 }
@@ -43,7 +43,7 @@ namespace k2DNn7
         public void Eo3i4Y(int a, int b, double c)
         {
             object value = Ag9z6Q(a, b, c);
-            Graphics graphics = Graphics.FromImage(this.F.S);
+            Graphics graphics = Graphics.FromImage(this._transparentCanvas);
             try
             {
                 (graphics as Graphics).DrawImage(value as Bitmap, 0, 0);
@@ -90,7 +90,7 @@ namespace k2DNn7
         public void Yo73Ja(int a, int b, int c)
         {
             object value = c2B1Ny(a, b, c);
-            Graphics graphics = Graphics.FromImage(this.F.S);
+            Graphics graphics = Graphics.FromImage(this._transparentCanvas);
             try
             {
                 (graphics as Graphics).DrawImage(value as Bitmap, 0, 0);
@@ -107,7 +107,7 @@ namespace k2DNn7
 
         public void Yx41Ta(double a)
         {
-            using (Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.x.Values.GetEnumerator())
+            using (Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.objectList.Values.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
@@ -137,7 +137,7 @@ namespace k2DNn7
                     }
                 }
             }
-            this.Wt30S();
+            this.RenderObjects();
         }
 
         public Bitmap Yn10Tq(int a, int b, double c)
@@ -149,7 +149,7 @@ namespace k2DNn7
                 try
                 {
                     graphics.Clear(Color.Black);
-                    using (Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.x.Values.GetEnumerator())
+                    using (Dictionary<string, object>.ValueCollection.Enumerator enumerator = this.objectList.Values.GetEnumerator())
                     {
                         while (enumerator.MoveNext())
                         {
@@ -158,7 +158,7 @@ namespace k2DNn7
                             double n = Conversions.ToDouble(Operators.DivideObject(NewLateBinding.LateGet(NewLateBinding.LateGet(value, null, "ExTime", new object[0], null, null, null), null, "Tag3", new object[0], null, null, null), 100));
                             double num2 = y5DCk(num, n, DateTime.Now.Ticks);
                             int num3 = (int)System.Math.Round(num2 * c * 255.0);
-                            PointF pointF = Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(value, null, "Tag", new object[0], null, null, null)));
+                            PointF pointF = ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(value, null, "Tag", new object[0], null, null, null)));
                             graphics.FillEllipse(new SolidBrush(Color.FromArgb(num3, 255, 255, 255)), pointF.X - 2f, pointF.Y - 2f, 4f, 4f);
                         }
                     }
@@ -177,7 +177,7 @@ namespace k2DNn7
         public void Qj18Hd(int a, int b, double c)
         {
             object obj = Yn10Tq(a, b, c);
-            Graphics graphics = Graphics.FromImage(this.F.S);
+            Graphics graphics = Graphics.FromImage(this._transparentCanvas);
             try
             {
                 graphics.DrawImage(obj as Bitmap, 0, 0);
@@ -231,7 +231,7 @@ namespace k2DNn7
         public void Za71Jn(int a, int b, double c)
         {
             object value = this.Sj2e3W(a, b, c);
-            Graphics graphics = Graphics.FromImage(this.F.S);
+            Graphics graphics = Graphics.FromImage(this._transparentCanvas);
             try
             {
                 (graphics as Graphics).DrawImage(value as Bitmap, 0, 0);

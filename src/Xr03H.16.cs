@@ -4,8 +4,18 @@ namespace k2DNn7
 {
     public partial class Xr03H
     {
-        private partial struct Yx40Qf
+        internal partial struct Yx40Qf
         {
+            public double f;
+            public double o;
+            public double x;
+            public double c;
+
+            public static Xr03H.Yx40Qf g8PNx1(object position, double scale)
+            {
+                return new Xr03H.Yx40Qf { f = scale };
+            }
+
             public static Xr03H.Yx40Qf Tg0d6W(Xr03H.Yx40Qf left, Xr03H.Yx40Qf right)
             {
                 return new Xr03H.Yx40Qf
@@ -34,7 +44,7 @@ namespace k2DNn7
             public double T;
         }
 
-        private enum b0G2Rq
+        internal enum b0G2Rq
         {
             a,
             k
@@ -46,7 +56,7 @@ namespace k2DNn7
             A
         }
 
-        private struct t9BTm7
+        internal struct t9BTm7
         {
             public string O;
 
@@ -72,7 +82,7 @@ namespace k2DNn7
             public double r;
         }
 
-        private struct w2SQb3
+        internal struct w2SQb3
         {
             public object v;
 

@@ -11,10 +11,10 @@ namespace k2DNn7
 		public string g3WPx(string a)
 		{
 			IConvertible convertible;
-			bool flag = x.ContainsKey(a);
+			bool flag = objectList.ContainsKey(a);
 			if (flag)
 			{
-				convertible = Conversions.ToString(NewLateBinding.LateGet(K, (Type)null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(3L, 692280649, 7), new object[0], (String[])null, (Type[])null, (Boolean[])null));
+				convertible = Conversions.ToString(NewLateBinding.LateGet(objectList[a], (Type)null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(3L, 692280649, 7), new object[0], (String[])null, (Type[])null, (Boolean[])null));
 			}
 			else
 			{
@@ -27,7 +27,7 @@ namespace k2DNn7
 
 		public object q6JTw()
 		{
-			if (x.Count == 0)
+			if (objectList.Count == 0)
 			{
 				return 88;
 			}
@@ -36,7 +36,7 @@ namespace k2DNn7
 			Dictionary<string, object>.ValueCollection.Enumerator enumerator = default(Dictionary<string, object>.ValueCollection.Enumerator);
 			try
 			{
-				enumerator = x.Values.GetEnumerator();
+				enumerator = objectList.Values.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					object item = RuntimeHelpers.GetObjectValue(enumerator.Current);
@@ -67,19 +67,19 @@ namespace k2DNn7
 			object obj3 = sum;
 			NewLateBinding.LateSet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261491, 8), new object[]
 			{
-				Operators.DivideObject(NewLateBinding.LateGet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261499, 0), new object[0], (String[])null, (Type[])null, (Boolean[])null), x.Count)
+				Operators.DivideObject(NewLateBinding.LateGet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261499, 0), new object[0], (String[])null, (Type[])null, (Boolean[])null), objectList.Count)
 			}, (String[])null, (Type[])null);
 
 			obj3 = sum;
 			NewLateBinding.LateSet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(7, 7, 2054414470), new object[]
 			{
-				Operators.DivideObject(NewLateBinding.LateGet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(4, 0, 2054414465), new object[0], (String[])null, (Type[])null, (Boolean[])null), x.Count)
+				Operators.DivideObject(NewLateBinding.LateGet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(4, 0, 2054414465), new object[0], (String[])null, (Type[])null, (Boolean[])null), objectList.Count)
 			}, (String[])null, (Type[])null);
 
 			obj3 = sum;
 			NewLateBinding.LateSet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 6, 526090679, null), new object[]
 			{
-				Operators.DivideObject(NewLateBinding.LateGet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 7, 526090678, null), new object[0], (String[])null, (Type[])null, (Boolean[])null), x.Count)
+				Operators.DivideObject(NewLateBinding.LateGet(obj3, (Type)null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 7, 526090678, null), new object[0], (String[])null, (Type[])null, (Boolean[])null), objectList.Count)
 			}, (String[])null, (Type[])null);
 
 			return sum;
@@ -90,7 +90,7 @@ namespace k2DNn7
 			Dictionary<string, object>.ValueCollection.Enumerator enumerator = default(Dictionary<string, object>.ValueCollection.Enumerator);
 			try
 			{
-				enumerator = x.Values.GetEnumerator();
+				enumerator = objectList.Values.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					object current = RuntimeHelpers.GetObjectValue(enumerator.Current);
@@ -126,7 +126,7 @@ namespace k2DNn7
 			{
 				enumerator.Dispose();
 			}
-			Wt30S();
+			RenderObjects();
 		}
 
 		public void w8NDf(List<object> a)
@@ -134,7 +134,7 @@ namespace k2DNn7
 			Dictionary<string, object>.ValueCollection.Enumerator enumerator = default(Dictionary<string, object>.ValueCollection.Enumerator);
 			try
 			{
-				enumerator = x.Values.GetEnumerator();
+				enumerator = objectList.Values.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					object item = RuntimeHelpers.GetObjectValue(enumerator.Current);
@@ -176,12 +176,12 @@ namespace k2DNn7
 			{
 				enumerator.Dispose();
 			}
-			Wt30S();
+			RenderObjects();
 		}
 
 		private double e8WMi(object a, object b)
 		{
-			object source = J;
+			object source = _calibrationManager;
 			string memberName = x2MHd5.k8BEm9.o4BYx8.a2N5Td(5L, 692280382, 1);
 			object[] arguments = new object[] { a, b };
 			bool[] copyBack = new bool[] { true, true };

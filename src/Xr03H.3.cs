@@ -15,7 +15,7 @@ namespace k2DNn7
         {
             StringBuilder builder = new StringBuilder();
             builder.AppendLine(Sd06Tp.k8F5Jo(1, 1639071129, '\u00CA', typeof(g8EDb9.n5W.Px7o)));
-            builder.AppendLine(string.Format(k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 7, 526091557, null), F.g));
+            builder.AppendLine(string.Format(k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 7, 526091557, null), calibrationStatus));
             builder.AppendLine(string.Format(k8BEm9.p0D8Fw(null, 387589801, 2, 29), DateTime.Now));
             builder.AppendLine();
             builder.AppendLine(Sd06Tp.k8F5Jo(0, 1639071227, 'T', typeof(Et53.w4CGs)));
@@ -25,7 +25,7 @@ namespace k2DNn7
             }
             builder.AppendLine();
             builder.AppendLine(k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305260430, 6));
-            foreach (object value in x.Values)
+            foreach (object value in objectList.Values)
             {
                 object objectValue = RuntimeHelpers.GetObjectValue(value);
                 builder.AppendLine(string.Format(Sd06Tp.k8F5Jo(1, 1639071011, '\u00BF', typeof(g8EDb9.n5W.i3HD)), RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(objectValue, null, k8BEm9.o4BYx8.a2N5Td(6L, 692280424, 4), new object[0], null, null, null))));
@@ -42,32 +42,32 @@ namespace k2DNn7
 
         public string x6KEr()
         {
-            string str = Conversions.ToString(string.Format(k8BEm9.j1WAm8.c6J8Kd(0, 4, 2054415550), F.g, x.Count, Wo1g5()));
+            string str = Conversions.ToString(string.Format(k8BEm9.j1WAm8.c6J8Kd(0, 4, 2054415550), calibrationStatus, objectList.Count, Wo1g5()));
             return str;
         }
 
         public void Kt34C(string a, string b)
         {
-            if (!v.ContainsKey(a))
+            if (!_calibrationState.ContainsKey(a))
             {
-                v.Add(a, b);
+                _calibrationState.Add(a, b);
 
             }
             else
             {
-                v[a] = b;
+                _calibrationState[a] = b;
 
             }
         }
 
         public string i2GWf(string a)
         {
-            return Conversions.ToString((v.ContainsKey(a) ? v[a] : string.Empty));
+            return Conversions.ToString((_calibrationState.ContainsKey(a) ? _calibrationState[a] : string.Empty));
         }
 
         public void r6E5C()
         {
-            v.Clear();
+            _calibrationState.Clear();
         }
 
         public void p4H6Y(string a, int b, int c)
@@ -114,7 +114,7 @@ namespace k2DNn7
         {
             double num;
 
-            if (this.x.Count == 0)
+            if (this.objectList.Count == 0)
             {
                 num = 0.0;
 
@@ -122,7 +122,7 @@ namespace k2DNn7
             else
             {
                 double num3 = this.Wo1g5();
-                double num2 = (num3 <= 0.0) ? 0.0 : (Conversions.ToDouble(this.x.Count) / num3);
+                double num2 = (num3 <= 0.0) ? 0.0 : (Conversions.ToDouble(this.objectList.Count) / num3);
 
                 num = num2;
             }
@@ -144,10 +144,10 @@ namespace k2DNn7
         {
             StringBuilder builder = new StringBuilder();
             builder.AppendLine(k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 1, 526091631, null));
-            foreach (object outer in this.x.Values)
+            foreach (object outer in this.objectList.Values)
             {
                 object current = RuntimeHelpers.GetObjectValue(outer);
-                foreach (object inner in this.x.Values)
+                foreach (object inner in this.objectList.Values)
                 {
                     object other = RuntimeHelpers.GetObjectValue(inner);
                     if (!Operators.ConditionalCompareObjectLess(NewLateBinding.LateGet(current, null, k8BEm9.o4BYx8.a2N5Td(7L, 692280420, 8), new object[0], null, null, null), NewLateBinding.LateGet(other, null, k8BEm9.o4BYx8.a2N5Td(11L, 692280426, 6), new object[0], null, null, null), false))
@@ -158,7 +158,7 @@ namespace k2DNn7
                     args[0] = NewLateBinding.LateGet(current, null, k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 2, 526090679, null), new object[0], null, null, null);
                     args[1] = NewLateBinding.LateGet(other, null, k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[0], null, null, null);
                     bool[] copyBack = new bool[] { true, true };
-                    object distance = NewLateBinding.LateGet(J, null, k8BEm9.o4BYx8.a2N5Td(15L, 692280383, 0), args, null, null, copyBack);
+                    object distance = NewLateBinding.LateGet(_calibrationManager, null, k8BEm9.o4BYx8.a2N5Td(15L, 692280383, 0), args, null, null, copyBack);
                     if (copyBack[0])
                     {
                         NewLateBinding.LateSetComplex(current, null, k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 6, 526090675, null), new object[] { args[0] }, null, null, true, false);
@@ -186,7 +186,7 @@ namespace k2DNn7
         public string Pb92D()
         {
             StringBuilder builder = new StringBuilder();
-            if (x.Count > 50)
+            if (objectList.Count > 50)
             {
                 builder.AppendLine(k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526091498, null));
             }

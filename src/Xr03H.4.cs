@@ -5,7 +5,7 @@ using System.Drawing.Imaging;
 
 using Microsoft.VisualBasic.CompilerServices;
 
-using x2MHd5.k8BEm9;
+using static x2MHd5.k8BEm9;
 
 namespace k2DNn7
 {
@@ -13,7 +13,7 @@ namespace k2DNn7
 	{
 		public void y5B0R(string path, int width, int height, List<object> values)
 		{
-			object image = this.Km7b0(width, height, values);
+			object image = this.Ko84Dn(width, height, values);
 			((Bitmap)image).Save(path, ImageFormat.Png);
 			((Bitmap)image).Dispose();
 		}
@@ -25,7 +25,7 @@ namespace k2DNn7
 			try
 			{
 				graphics.Clear(Color.Black);
-				foreach (object item in this.x.Values)
+				foreach (object item in this.objectList.Values)
 				{
 					string methodName = o4BYx8.a2N5Td(8L, 692280381, 2);
 					object[] arguments = new object[]
@@ -38,7 +38,7 @@ namespace k2DNn7
 						true,
 						true
 					};
-					object weight = NewLateBinding.LateGet(this.J, null, methodName, arguments, null, null, copyBack);
+					object weight = NewLateBinding.LateGet(this._calibrationManager, null, methodName, arguments, null, null, copyBack);
 					if (copyBack[0])
 					{
 						NewLateBinding.LateSetComplex(item, null, j1WAm8.Qi58Xk.Pn18Ad(null, 3, 526090678, null), new object[]
@@ -50,7 +50,7 @@ namespace k2DNn7
 					{
 						state = arguments[1];
 					}
-					PointF point = this.Gp61P(NewLateBinding.LateGet(item, null, j1WAm8.Qi58Xk.Pn18Ad(null, 6, 526090675, null), new object[0], null, null, null));
+					PointF point = this.ProjectPoint(NewLateBinding.LateGet(item, null, j1WAm8.Qi58Xk.Pn18Ad(null, 6, 526090675, null), new object[0], null, null, null));
 					graphics.FillEllipse(new SolidBrush(Color.FromArgb(Conversions.ToInteger(Operators.DivideObject(255, Operators.AddObject(weight, 1))), 0, 0, 255)), point.X - 5f, point.Y - 5f, 10f, 10f);
 				}
 			}
@@ -84,7 +84,7 @@ namespace k2DNn7
 						{
 							object position = new object();
 							double intensity = 0.0;
-							foreach (object item in this.x.Values)
+							foreach (object item in this.objectList.Values)
 							{
 								string methodName = o4BYx8.a2N5Td(1L, 692280381, 2);
 								object[] arguments = new object[2];
@@ -95,7 +95,7 @@ namespace k2DNn7
 									true,
 									true
 								};
-								object distance = NewLateBinding.LateGet(this.J, null, methodName, arguments, null, null, copyBack);
+								object distance = NewLateBinding.LateGet(this._calibrationManager, null, methodName, arguments, null, null, copyBack);
 								if (copyBack[0])
 								{
 									position = arguments[0];
@@ -135,10 +135,10 @@ namespace k2DNn7
 			try
 			{
 				graphics.Clear(Color.Black);
-				foreach (object item in this.x.Values)
+				foreach (object item in this.objectList.Values)
 				{
 					object direction = new object();
-					PointF point = this.Gp61P(NewLateBinding.LateGet(item, null, j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[0], null, null, null));
+					PointF point = this.ProjectPoint(NewLateBinding.LateGet(item, null, j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[0], null, null, null));
 					graphics.DrawLine(new Pen(Color.FromArgb(128, 0, 255, 255), 2f), point.X, point.Y, Conversions.ToSingle(Operators.AddObject(point.X, Operators.MultiplyObject(NewLateBinding.LateGet(direction, null, j1WAm8.Qi58Xk.Ed7y3D(null, 1305261497, 2), new object[0], null, null, null), 10))), Conversions.ToSingle(Operators.AddObject(point.Y, Operators.MultiplyObject(NewLateBinding.LateGet(direction, null, j1WAm8.c6J8Kd(height, 4, 2054414469), new object[0], null, null, null), 10))));
 				}
 			}

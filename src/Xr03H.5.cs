@@ -16,10 +16,10 @@ namespace k2DNn7
 			try
 			{
 				graphics.Clear(Color.Black);
-				foreach (object node in this.x.Values)
+				foreach (object node in this.objectList.Values)
 				{
-					PointF from = this.Gp61P(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 7, 526090674, null), new object[0], null, null, null));
-					foreach (object other in this.x.Values)
+					PointF from = this.ProjectPoint(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 7, 526090674, null), new object[0], null, null, null));
+					foreach (object other in this.objectList.Values)
 					{
 						if (!Operators.ConditionalCompareObjectLess(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(2L, 692280426, 6), new object[0], null, null, null), NewLateBinding.LateGet(other, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(10L, 692280424, 4), new object[0], null, null, null), false))
 						{
@@ -31,7 +31,7 @@ namespace k2DNn7
 							NewLateBinding.LateGet(other, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 6, 526090675, null), new object[0], null, null, null)
 						};
 						bool[] copyBack = new bool[] { true, true };
-						object distance = NewLateBinding.LateGet(this.J, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(3L, 692280382, 1), args, null, null, copyBack);
+						object distance = NewLateBinding.LateGet(this._calibrationManager, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(3L, 692280382, 1), args, null, null, copyBack);
 						if (copyBack[0])
 						{
 							NewLateBinding.LateSetComplex(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[] { args[0] }, null, null, true, false);
@@ -42,7 +42,7 @@ namespace k2DNn7
 						}
 						if (Operators.ConditionalCompareObjectLess(distance, threshold, false))
 						{
-							PointF to = this.Gp61P(NewLateBinding.LateGet(other, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 3, 526090678, null), new object[0], null, null, null));
+							PointF to = this.ProjectPoint(NewLateBinding.LateGet(other, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 3, 526090678, null), new object[0], null, null, null));
 							graphics.DrawLine(Pens.Cyan, from.X, from.Y, to.X, to.Y);
 						}
 					}
@@ -71,9 +71,9 @@ namespace k2DNn7
 			checked
 			{
 				int num = 0;
-				foreach (object current in this.x.Values)
+				foreach (object current in this.objectList.Values)
 				{
-					foreach (object current2 in this.x.Values)
+					foreach (object current2 in this.objectList.Values)
 					{
 						if (!Operators.ConditionalCompareObjectLess(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(15L, 692280427, 7), new object[0], null, null, null), NewLateBinding.LateGet(current2, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(2L, 692280428, 0), new object[0], null, null, null), false))
 						{
@@ -85,7 +85,7 @@ namespace k2DNn7
 							NewLateBinding.LateGet(current2, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 8, 526090685, null), new object[0], null, null, null)
 						};
 						bool[] copyBack = new bool[] { true, true };
-						object distance = NewLateBinding.LateGet(this.J, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(3L, 692280382, 1), args, null, null, copyBack);
+						object distance = NewLateBinding.LateGet(this._calibrationManager, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(3L, 692280382, 1), args, null, null, copyBack);
 						if (copyBack[0])
 						{
 							NewLateBinding.LateSetComplex(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 2, 526090679, null), new object[] { args[0] }, null, null, true, false);
@@ -100,13 +100,13 @@ namespace k2DNn7
 						}
 					}
 				}
-				return num / ((this.x.Count * (this.x.Count - 1)) / 2d);
+				return num / ((this.objectList.Count * (this.objectList.Count - 1)) / 2d);
 			}
 		}
 		public void Ez36M(double threshold, double target)
 		{
 			this.e9T3N(threshold);
-			foreach (object current in this.x.Values)
+			foreach (object current in this.objectList.Values)
 			{
 				if (Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261404, 4), new object[0], null, null, null))))
 				{
@@ -117,7 +117,7 @@ namespace k2DNn7
 					}, null, null);
 				}
 			}
-			this.Wt30S();
+			this.RenderObjects();
 		}
 		public string q3F0Y(double threshold)
 		{
@@ -142,7 +142,7 @@ namespace k2DNn7
 				{
 					centers.Add(2546);
 				}
-				foreach (object current in this.x.Values)
+				foreach (object current in this.objectList.Values)
 				{
 					double num3 = double.MaxValue;
 					int value = 0;
@@ -155,7 +155,7 @@ namespace k2DNn7
 							centers[i]
 						};
 						bool[] copyBack = new bool[] { true, true };
-						object distance = NewLateBinding.LateGet(this.J, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(10L, 692280378, 5), args, null, null, copyBack);
+						object distance = NewLateBinding.LateGet(this._calibrationManager, null, x2MHd5.k8BEm9.o4BYx8.a2N5Td(10L, 692280378, 5), args, null, null, copyBack);
 						if (copyBack[0])
 						{
 							NewLateBinding.LateSetComplex(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[] { args[0] }, null, null, true, false);

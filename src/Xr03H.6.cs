@@ -14,16 +14,16 @@ namespace k2DNn7
 			try
 			{
 				graphics.Clear(Color.White);
-				foreach (object value in this.x.Values)
+				foreach (object value in this.objectList.Values)
 				{
 					object item = RuntimeHelpers.GetObjectValue(value);
-					PointF itemPoint = this.Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(item, null, "tempX2", new object[0], null, null, null)));
-					foreach (object otherValue in this.x.Values)
+					PointF itemPoint = this.ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(item, null, "tempX2", new object[0], null, null, null)));
+					foreach (object otherValue in this.objectList.Values)
 					{
 						object other = RuntimeHelpers.GetObjectValue(otherValue);
 						if (Operators.ConditionalCompareObjectNotEqual(NewLateBinding.LateGet(item, null, "mdr", new object[0], null, null, null), NewLateBinding.LateGet(other, null, "mdr", new object[0], null, null, null), false))
 						{
-							PointF otherPoint = this.Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(other, null, "tempX1", new object[0], null, null, null)));
+							PointF otherPoint = this.ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(other, null, "tempX1", new object[0], null, null, null)));
 							object probe = RuntimeHelpers.GetObjectValue(new object());
 							double contactTime = this.SolveContactTime(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(item, null, "starttime", new object[0], null, null, null)), 0.1, RuntimeHelpers.GetObjectValue(context), RuntimeHelpers.GetObjectValue(probe));
 							if (contactTime > 0.0)
@@ -73,13 +73,13 @@ namespace k2DNn7
 
 		public void w9WTc(string key, object source, double spread)
 		{
-			if (!this.x.ContainsKey(key))
+			if (!this.objectList.ContainsKey(key))
 			{
 				return;
 			}
-			object entry = RuntimeHelpers.GetObjectValue(this.x[key]);
+			object entry = RuntimeHelpers.GetObjectValue(this.objectList[key]);
 			int steps = checked((int)Math.Round(spread * 10.0));
-			Bitmap bitmap = new Bitmap(this.F.S.Width, this.F.S.Height);
+			Bitmap bitmap = new Bitmap(this._transparentCanvas.Width, this._transparentCanvas.Height);
 			try
 			{
 				Graphics graphics = Graphics.FromImage(bitmap);
@@ -90,7 +90,7 @@ namespace k2DNn7
 					{
 						double fraction = (double)step / (double)steps;
 						object probe = RuntimeHelpers.GetObjectValue(new object());
-						PointF pointF = this.Gp61P(RuntimeHelpers.GetObjectValue(probe));
+						PointF pointF = this.ProjectPoint(RuntimeHelpers.GetObjectValue(probe));
 						int alpha = checked((int)Math.Round(255.0 * (1.0 - Math.Abs(fraction))));
 						object colorValue = NewLateBinding.LateGet(entry, null, "col", new object[0], null, null, null);
 						Color color = colorValue == null ? default(Color) : (Color)colorValue;
@@ -104,7 +104,7 @@ namespace k2DNn7
 						graphics.Dispose();
 					}
 				}
-				Graphics graphics2 = Graphics.FromImage(this.F.S);
+				Graphics graphics2 = Graphics.FromImage(this._transparentCanvas);
 				try
 				{
 					graphics2.DrawImage(bitmap, 0, 0);

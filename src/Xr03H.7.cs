@@ -8,7 +8,7 @@ namespace k2DNn7
     {
         public void Nq5t8(double a, List<object> b)
         {
-            foreach (object body in x.Values)
+            foreach (object body in objectList.Values)
             {
                 bool active = Conversions.ToBoolean(Operators.NotObject(LateGetMember(body, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261402, 2))));
                 if (!active)
@@ -85,7 +85,7 @@ namespace k2DNn7
                             0.8));
                 }
             }
-            Wt30S();
+            RenderObjects();
         }
 
         private static object LateGetMember(object target, string name)

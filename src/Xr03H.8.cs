@@ -14,10 +14,10 @@ namespace k2DNn7
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
                 graphics.Clear(Color.White);
-                foreach (object node in x.Values)
+                foreach (object node in objectList.Values)
                 {
                     object current = RuntimeHelpers.GetObjectValue(node);
-                    PointF position = Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null)));
+                    PointF position = ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null)));
                     double hits = 0d;
                     int last = checked(c - 1);
                     for (int sample = 0; sample <= last; sample = checked(sample + 1))
@@ -26,7 +26,7 @@ namespace k2DNn7
                         double secondAngle = VBMath.Rnd() * Math.PI;
                         object probe = RuntimeHelpers.GetObjectValue(new object());
                         bool blocked = false;
-                        foreach (object item in x.Values)
+                        foreach (object item in objectList.Values)
                         {
                             object other = RuntimeHelpers.GetObjectValue(item);
                             bool different = Operators.ConditionalCompareObjectNotEqual(
@@ -37,7 +37,7 @@ namespace k2DNn7
                             {
                                 continue;
                             }
-                            if (Wq9b5(
+                            if (SolveContactTime(
                                     RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(other, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 6, 526090675, null), new object[0], null, null, null)),
                                     0.1,
                                     RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 1, 526090676, null), new object[0], null, null, null)),
@@ -62,13 +62,13 @@ namespace k2DNn7
 
         public void y3R6Y(double a, double b)
         {
-            Bitmap layer = new Bitmap(F.S.Width, F.S.Height);
+            Bitmap layer = new Bitmap(_transparentCanvas.Width, _transparentCanvas.Height);
             try
             {
                 using (Graphics graphics = Graphics.FromImage(layer))
                 {
                     graphics.Clear(Color.Transparent);
-                    foreach (object node in x.Values)
+                    foreach (object node in objectList.Values)
                     {
                         object current = RuntimeHelpers.GetObjectValue(node);
                         object wave = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(null, typeof(Math), x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305260727, 0), new object[]
@@ -80,7 +80,7 @@ namespace k2DNn7
                                 a)
                         }, null, null, null));
                         int radius = Conversions.ToInteger(Operators.MultiplyObject(b, wave));
-                        PointF position = Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null)));
+                        PointF position = ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null)));
                         if (radius > 0)
                         {
                             for (int dx = checked(0 - radius); dx <= radius; dx = checked(dx + 1))
@@ -105,7 +105,7 @@ namespace k2DNn7
                         }
                     }
                 }
-                using (Graphics target = Graphics.FromImage(F.S))
+                using (Graphics target = Graphics.FromImage(_transparentCanvas))
                 {
                     target.DrawImage(layer, 0, 0);
                 }
@@ -122,11 +122,11 @@ namespace k2DNn7
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
                 graphics.Clear(Color.Black);
-                foreach (object node in x.Values)
+                foreach (object node in objectList.Values)
                 {
                     object current = RuntimeHelpers.GetObjectValue(node);
-                    PointF position = Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[0], null, null, null)));
-                    foreach (object item in x.Values)
+                    PointF position = ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(current, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 4, 526090673, null), new object[0], null, null, null)));
+                    foreach (object item in objectList.Values)
                     {
                         object other = RuntimeHelpers.GetObjectValue(item);
                         bool different = Operators.ConditionalCompareObjectNotEqual(
@@ -138,7 +138,7 @@ namespace k2DNn7
                             continue;
                         }
                         object anchor = RuntimeHelpers.GetObjectValue(new object());
-                        PointF point = Gp61P(RuntimeHelpers.GetObjectValue(anchor));
+                        PointF point = ProjectPoint(RuntimeHelpers.GetObjectValue(anchor));
                         int alpha = checked((int)Math.Round(255d * c));
                         object linkColorValue = NewLateBinding.LateGet(other, null, x2MHd5.Sd06Tp.k8F5Jo(8, 1639070148, '\u0095', typeof(Et53.d3K6Z)), new object[0], null, null, null);
                         Color linkColor = linkColorValue == null ? default(Color) : (Color)linkColorValue;

@@ -11,7 +11,7 @@ namespace k2DNn7
     {
         public void Jd23W(object source, double first, double second)
         {
-            foreach (object value in x.Values)
+            foreach (object value in objectList.Values)
             {
                 object node = RuntimeHelpers.GetObjectValue(value);
                 bool flag = Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261406, 6), new object[0], null, null, null)));
@@ -24,7 +24,7 @@ namespace k2DNn7
                     NewLateBinding.LateSetComplex(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 2, 526090679, null), new object[0], null, null, null), null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 2, 526090675, null), new object[1] { 0 }, null, null, false, true);
                 }
             }
-            Wt30S();
+            RenderObjects();
         }
 
         public Bitmap Bg96Jo(int width, int height, object target)
@@ -34,10 +34,10 @@ namespace k2DNn7
             try
             {
                 graphics.Clear(Color.Black);
-                foreach (object value in x.Values)
+                foreach (object value in objectList.Values)
                 {
                     object node = RuntimeHelpers.GetObjectValue(value);
-                    PointF position = Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 7, 526090674, null), new object[0], null, null, null)));
+                    PointF position = ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 7, 526090674, null), new object[0], null, null, null)));
                     object link = RuntimeHelpers.GetObjectValue(new object());
                     graphics.DrawLine(new Pen(Color.FromArgb(128, 0, 255, 255), 2f), position.X, position.Y, Conversions.ToSingle(NewLateBinding.LateGet(link, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261499, 0), new object[0], null, null, null)), Conversions.ToSingle(NewLateBinding.LateGet(link, null, x2MHd5.k8BEm9.j1WAm8.c6J8Kd(7, 5, 2054414468), new object[0], null, null, null)));
                     object colorValue = NewLateBinding.LateGet(node, null, x2MHd5.Sd06Tp.k8F5Jo(4, 1639070152, 'Á', typeof(Xr03H.f4AXx8)), new object[0], null, null, null);
@@ -60,7 +60,7 @@ namespace k2DNn7
             int passes = 50;
             while (passes > 0)
             {
-                foreach (object value in x.Values)
+                foreach (object value in objectList.Values)
                 {
                     object node = RuntimeHelpers.GetObjectValue(value);
                     bool flag = Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261403, 3), new object[0], null, null, null)));
@@ -84,7 +84,7 @@ namespace k2DNn7
                     NewLateBinding.LateSet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[1] { new object() }, null, null);
                 }
                 passes = checked(passes - 1);
-                Wt30S();
+                RenderObjects();
             }
         }
 
@@ -95,7 +95,7 @@ namespace k2DNn7
             try
             {
                 graphics.Clear(Color.Black);
-                foreach (object value in x.Values)
+                foreach (object value in objectList.Values)
                 {
                     object node = RuntimeHelpers.GetObjectValue(value);
                     double activation = 0.0;
@@ -104,7 +104,7 @@ namespace k2DNn7
                         object input = RuntimeHelpers.GetObjectValue(item);
                         activation += e8WMi(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 8, 526090685, null), new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(input));
                     }
-                    PointF position = Gp61P(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null)));
+                    PointF position = ProjectPoint(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(node, null, x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 0, 526090677, null), new object[0], null, null, null)));
                     graphics.FillEllipse(new SolidBrush(Color.FromArgb(checked((int)Math.Round(activation * 255.0)), 0, 255, 0)), position.X - 5f, position.Y - 5f, 10f, 10f);
                 }
             }

@@ -13,13 +13,13 @@ namespace k2DNn7
 		public void j1BK(string path)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.p0D8Fw(null, 387588621, 6, 31), o));
-			stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.j1WAm8.c6J8Kd(6, 6, 2054415029), r.a));
-			stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261074, 7), r.y));
-			stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(path, 4, 526090311, null), al));
+			stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.p0D8Fw(null, 387588621, 6, 31), outputName));
+			stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.j1WAm8.c6J8Kd(6, 6, 2054415029), state.a));
+			stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261074, 7), state.y));
+			stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(path, 4, 526090311, null), currentStyle));
 			stringBuilder.AppendLine();
 			stringBuilder.AppendLine(x2MHd5.Sd06Tp.k8F5Jo(7, 1639069790, '/', typeof(q4SMe.Ji0q3)));
-			foreach (y8MSq entry in O)
+			foreach (y8MSq entry in timelineEntries)
 			{
 				stringBuilder.AppendLine(string.Format(x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(path, 8, 526090310, null), entry.y, entry.m, entry.s));
 			}
@@ -29,17 +29,17 @@ namespace k2DNn7
 
 		public int Te4s()
 		{
-			return e;
+			return frameIndex;
 		}
 
 		public string Ri50()
 		{
-			return ak;
+			return lastError;
 		}
 
 		private void Lr8z(string message)
 		{
-			if (r.g)
+			if (state.g)
 			{
 				string entry = string.Format(x2MHd5.k8BEm9.p0D8Fw(null, 387588582, 3, 6), System.DateTime.Now, message, System.Environment.NewLine);
 			}
@@ -142,7 +142,7 @@ namespace k2DNn7
 
 		public Bitmap Ms6i(int seed, object palette)
 		{
-			Bitmap bitmap = new Bitmap(L, r.R);
+			Bitmap bitmap = new Bitmap(frameWidth, state.R);
 			Random random = new Random(seed);
 			using (Graphics graphics = Graphics.FromImage(bitmap))
 			{
@@ -152,7 +152,7 @@ namespace k2DNn7
 				{
 					int scale = checked(50 * (octave + 1));
 					float alpha = 0.1f / checked(octave + 1);
-					float[,] noise = g6LG(L, r.R, scale, random.Next());
+					float[,] noise = g6LG(frameWidth, state.R, scale, random.Next());
 					n1R8(graphics, noise, Color.FromArgb(checked((int)Math.Round((double)(alpha * 255f))), Color.White));
 				}
 			}
@@ -192,7 +192,7 @@ namespace k2DNn7
 						layer.SetPixel(x, y, Color.FromArgb(alpha, color));
 					}
 				}
-				graphics.DrawImage(layer, 0, 0, L, r.R);
+				graphics.DrawImage(layer, 0, 0, frameWidth, state.R);
 			}
 		}
 	}

@@ -34,6 +34,7 @@ namespace k2DNn7 {
             public static readonly Gb4k0 bz;
             public static Func<string, int> cj;
             public static Func<double, double, double> cd;
+            public static Func<n0TRc, double> cb;
             // Methods
             static Gb4k0() {
                 bz = new Gb4k0();
@@ -43,7 +44,7 @@ namespace k2DNn7 {
             }
 
             [SpecialName]
-            private int Lj1a3(n0TRc a, n0TRc b) {
+            internal int Lj1a3(n0TRc a, n0TRc b) {
                 int result = b.bx.CompareTo(a.bx);
                 return result;
             }

@@ -18,6 +18,17 @@ namespace k2DNn7
         private List<string> statusHistory;
         private int counter;
         private x2MHd5.k8BEm9.c3ASk5 state = new x2MHd5.k8BEm9.c3ASk5();
+        internal struct n0TRc
+        {
+            public string V;
+            public string O;
+            public string r;
+            public int t;
+            public string h;
+            public string c;
+            public string A;
+            public double bx;
+        }
         public q4SMe()
         {
             base.Load += OnFormLoad;

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace Crypted
+namespace k2DNn7
 {
     public partial class Et53
     {
