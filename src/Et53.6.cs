@@ -277,6 +277,61 @@ namespace k2DNn7
             public abstract void V(Graphics p0, double p1);
         }
 
+        private sealed class d3EXc : Dx5o6
+        {
+            private readonly Et53.x5YAd kind;
+
+            public d3EXc(Et53.x5YAd kind)
+            {
+                this.kind = kind;
+            }
+
+            public override void V(Graphics graphics, double time)
+            {
+                float progress = (float) (time - Math.Floor(time));
+                RectangleF bounds = graphics.VisibleClipBounds;
+                if (this.kind == Et53.x5YAd.s)
+                {
+                    using (SolidBrush brush = new SolidBrush(Color.FromArgb(checked((int) Math.Round(progress * 255f)), Color.Black)))
+                        graphics.FillRectangle(brush, bounds);
+                }
+                else
+                {
+                    graphics.FillRectangle(Brushes.Black, bounds.X, bounds.Y, bounds.Width * progress, bounds.Height);
+                }
+            }
+        }
+
+        private sealed class Ys8f7 : Dx5o6
+        {
+            private readonly Et53.Ds51X kind;
+
+            public Ys8f7(Et53.Ds51X kind)
+            {
+                this.kind = kind;
+            }
+
+            public override void V(Graphics graphics, double time)
+            {
+                float progress = (float) (time - Math.Floor(time));
+                RectangleF bounds = graphics.VisibleClipBounds;
+                if (this.kind == Et53.Ds51X.D)
+                {
+                    graphics.FillRectangle(Brushes.Black, bounds.X, bounds.Y, bounds.Width, bounds.Height * progress);
+                }
+                else
+                {
+                    using (GraphicsPath path = new GraphicsPath())
+                    {
+                        float radius = (1f - progress) * (float) Math.Sqrt(bounds.Width * bounds.Width + bounds.Height * bounds.Height) / 2f;
+                        path.AddRectangle(bounds);
+                        path.AddEllipse(bounds.X + bounds.Width / 2f - radius, bounds.Y + bounds.Height / 2f - radius, radius * 2f, radius * 2f);
+                        graphics.FillPath(Brushes.Black, path);
+                    }
+                }
+            }
+        }
+
         private sealed class Wa6q8
         {
             public PointF q;

@@ -110,6 +110,37 @@ namespace k2DNn7
             }
         }
 
+        private double Wo1g5()
+        {
+            RectangleF bounds = this.Ts19S();
+            return bounds.Width * bounds.Height;
+        }
+
+        private Dictionary<string, double> Hk5c6()
+        {
+            return new Dictionary<string, double>
+            {
+                { "Objects", this.objectList.Count },
+                { "Density", this.Aq7x8() },
+                { "Zoom", this._zoomFactor }
+            };
+        }
+
+        private List<Bitmap> Jb1r0(int capacity, int count)
+        {
+            List<Bitmap> frames = new List<Bitmap>(capacity);
+            for (int index = 0; index < count; index = checked(index + 1))
+            {
+                frames.Add(new Bitmap(this._transparentCanvas));
+            }
+            return frames;
+        }
+
+        private bool i9Z1T()
+        {
+            return !this.Zf9j7();
+        }
+
         public double Aq7x8()
         {
             double num;

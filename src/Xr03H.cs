@@ -177,6 +177,16 @@ namespace k2DNn7
             return new PointF(Conversions.ToSingle(Operators.DivideObject(projectedX, projectedW)), Conversions.ToSingle(Operators.DivideObject(projectedY, projectedW)));
         }
 
+        private object Lw47Y(double x, double y, double z)
+        {
+            return new Yx40Qf { o = x, x = y, c = z };
+        }
+
+        private double y5DCk(double x, double y, double t)
+        {
+            return new Random((int)Math.Round(x * 1000.0) ^ (int)Math.Round(y * 1000.0) ^ t.GetHashCode()).NextDouble();
+        }
+
         private void ResetCalibrationPoints()
         {
             this.calibrationPoints.Clear();

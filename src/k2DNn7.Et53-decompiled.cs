@@ -178,6 +178,21 @@ namespace k2DNn7
 			return values;
 		}
 
+		private double Dc1q(double x, double y, Random random)
+		{
+			return (1.0 + Math.Sin(x) * Math.Cos(y)) / 2.0 * random.NextDouble();
+		}
+
+		private Color m8C0(float hue, float saturation, float lightness)
+		{
+			float chroma = (1f - Math.Abs(2f * lightness - 1f)) * saturation;
+			float sector = (hue % 360f + 360f) % 360f / 60f;
+			float second = chroma * (1f - Math.Abs(sector % 2f - 1f));
+			float[] rgb = sector < 1f ? new float[] { chroma, second, 0f } : sector < 2f ? new float[] { second, chroma, 0f } : sector < 3f ? new float[] { 0f, chroma, second } : sector < 4f ? new float[] { 0f, second, chroma } : sector < 5f ? new float[] { second, 0f, chroma } : new float[] { chroma, 0f, second };
+			float match = lightness - chroma / 2f;
+			return Color.FromArgb(checked((int)Math.Round((rgb[0] + match) * 255f)), checked((int)Math.Round((rgb[1] + match) * 255f)), checked((int)Math.Round((rgb[2] + match) * 255f)));
+		}
+
 		private void n1R8(Graphics graphics, float[,] values, Color color)
 		{
 			using (Bitmap layer = new Bitmap(values.GetLength(0), values.GetLength(1)))

@@ -15,8 +15,21 @@ namespace k2DNn7 {
             public Label R;
             public Timer ck;
             public q4SMe l;
+            public List<n0TRc> V;
 
             // Methods
+            public Tn25Y() {
+            }
+
+            public void q7GSt(object sender, EventArgs e) {
+                if (this.w >= this.V.Count) {
+                    this.ck.Stop();
+                    return;
+                }
+                this.R.Text = this.V[this.w].V;
+                this.w++;
+            }
+
             public Tn25Y(Tn25Y a) {
                 if (a != null) {
                     this.w = a.w;

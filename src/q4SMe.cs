@@ -273,6 +273,32 @@ namespace k2DNn7
                 this.statusHistory.RemoveAt(0);
             }
         }
+        private void c5J2W()
+        {
+            DataGridView grid = base.Controls.OfType<DataGridView>().First<DataGridView>();
+            foreach (string name in new string[] { "Version", "Order", "Read", "Duration", "has", "category", "name", "priority" })
+            {
+                grid.Columns.Add(name, name);
+            }
+        }
+        private void a1GZn()
+        {
+            this.Hk4d3(this.entries);
+        }
+        private void Hk4d3(List<n0TRc> a)
+        {
+            DataGridView grid = base.Controls.OfType<DataGridView>().First<DataGridView>();
+            grid.Rows.Clear();
+            foreach (n0TRc item in a)
+            {
+                grid.Rows.Add(item.V, item.O, item.r, item.t, item.h, item.c, item.A, item.bx);
+            }
+            base.Controls.OfType<TextBox>().Last<TextBox>().Text = this.state.K.ToString();
+        }
+        private void Lw01Q(object a, EventArgs b)
+        {
+            this.Hk4d3(this.SelectBestItems(this.entries, 5));
+        }
         private void OnInputTextChanged(object a, EventArgs b)
         {
             TextBox textBox = (TextBox)a;
