@@ -106,7 +106,7 @@ namespace k2DNn7
 
         public Tuple<double, double> GetPosition()
         {
-            return Tuple.Create(0.0, 0.0);
+            return path.Count == 0 ? Tuple.Create(0.0, 0.0) : path[path.Count - 1];
         }
 
         public void Offset(double dx, double dy)
@@ -293,7 +293,7 @@ namespace k2DNn7
 
         public void PrintResponseValues(string response)
         {
-            object data = new object();
+            object data = Newtonsoft.Json.Linq.JObject.Parse(response);
             double first = Conversions.ToDouble(NewLateBinding.LateGet(
                 NewLateBinding.LateIndexGet(
                     NewLateBinding.LateIndexGet(data, new object[] { x2MHd5.k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261446, 3) }, null),
@@ -329,6 +329,7 @@ namespace k2DNn7
                     obstacles.Add(Tuple.Create(x, y, radius));
                 }
             }
+            state.X = obstacles;
             return obstacles;
         }
 
@@ -775,7 +776,7 @@ namespace k2DNn7
             };
             foreach (string name in names)
             {
-                double value = 1027;
+                double value = ComputeScore(data, name);
                 if (value >= threshold)
                 {
                     candidates.Add(Tuple.Create(name, value));
