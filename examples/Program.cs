@@ -2,6 +2,8 @@
 // strings: the command file and the calls below use the placeholders that the stand-in gives.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using k2DNn7;
 using x2MHd5;
@@ -24,5 +26,32 @@ internal static class Example
         Console.WriteLine("efficiency at 60 degrees, 10 % loss: " + drone.ComputeEfficiency(60, 10));
         Console.WriteLine("levels: " + string.Join(", ", drone.Classify(drone.ParseKeyValues("alpha: 90; beta: 60; gamma: 10"))));
         Console.WriteLine("round trip: " + drone.FromBytes(drone.ToBytes("drone")));
+
+        Console.WriteLine("== Et53");
+        string picture = Path.Combine(Path.GetTempPath(), "example-picture.png");
+        using (Bitmap small = new Bitmap(40, 30))
+        {
+            using (Graphics graphics = Graphics.FromImage(small))
+                graphics.Clear(Color.SteelBlue);
+            small.Save(picture, ImageFormat.Png);
+        }
+        Et53 renderer = new Et53();
+        renderer.Initialize();
+        renderer.SelectStyle(k8BEm9.j1WAm8.Qi58Xk.Ed7y3D(null, 1305261344, 3));
+        renderer.AddImage("picture", picture);
+        string framePath = Path.Combine(Path.GetTempPath(), "example-frame.png");
+        using (Bitmap frame = renderer.DrawFrameAsync(0.0).Result)
+        {
+            frame.Save(framePath, ImageFormat.Png);
+            Console.WriteLine("frame " + frame.Width + "x" + frame.Height + " saved to " + framePath + ", top left " + frame.GetPixel(0, 0) + ", bottom right " + frame.GetPixel(frame.Width - 1, frame.Height - 1));
+        }
+        using (Bitmap noise = renderer.CreateNoiseBitmap(64, 64, new NoiseSettings { TrueInit = 7, NoiseFrequency = 8.0 }))
+            Console.WriteLine("noise pixels: " + noise.GetPixel(0, 0) + ", " + noise.GetPixel(10, 40));
+    }
+
+    public class NoiseSettings
+    {
+        public int TrueInit { get; set; }
+        public double NoiseFrequency { get; set; }
     }
 }

@@ -6,6 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace k2DNn7
@@ -217,6 +218,35 @@ namespace k2DNn7
         {
             s,
             x
+        }
+
+        public Task<Bitmap> DrawFrameAsync(double time)
+        {
+            p8D1J machine = new p8D1J();
+            machine.j = this;
+            machine.K = time;
+            machine.o = AsyncTaskMethodBuilder<Bitmap>.Create();
+            machine.t = -1;
+            machine.o.Start(ref machine);
+            return machine.o.Task;
+        }
+
+        public async Task RenderAsync()
+        {
+            for (this.frameIndex = 0; this.frameIndex < this.state.a && !this.state.B.IsCancellationRequested; this.frameIndex++)
+            {
+                while (this.state.P && !this.state.B.IsCancellationRequested)
+                {
+                    await Task.Delay(50);
+                }
+                if (this.state.B.IsCancellationRequested)
+                {
+                    break;
+                }
+                Bitmap frame = await this.DrawFrameAsync((double)this.frameIndex / this.framesPerSecond);
+                this.m4G1(frame);
+                this.q8GZ(this.frameIndex, frame);
+            }
         }
 
         internal sealed partial class p8D1J : IAsyncStateMachine

@@ -205,7 +205,7 @@ namespace k2DNn7
                 {
                     continue;
                 }
-                object obj2 = RuntimeHelpers.GetObjectValue(new object());
+                object obj2 = RuntimeHelpers.GetObjectValue(new o5S1Q().Parse(text));
                 if (obj2 != null)
                 {
                     NewLateBinding.LateSet(obj2, null, k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 5, 526090463, null), new object[]

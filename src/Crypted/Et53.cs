@@ -154,6 +154,8 @@ namespace k2DNn7
                         for (int y = 0; y <= lastY; y++)
                         {
                             float value = noise.s7P9X(Conversions.ToDouble(Operators.DivideObject(x, NewLateBinding.LateGet(settings, null, "NoiseFrequency", new object[0], null, null, null))), Conversions.ToDouble(Operators.DivideObject(y, NewLateBinding.LateGet(settings, null, "NoiseFrequency", new object[0], null, null, null))));
+                            int level = (int)Math.Round(value * 255f);
+                            ((Bitmap)image).SetPixel(x, y, Color.FromArgb(level, level, level));
                         }
                     }
                 }
