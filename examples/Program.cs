@@ -47,6 +47,22 @@ internal static class Example
         }
         using (Bitmap noise = renderer.CreateNoiseBitmap(64, 64, new NoiseSettings { TrueInit = 7, NoiseFrequency = 8.0 }))
             Console.WriteLine("noise pixels: " + noise.GetPixel(0, 0) + ", " + noise.GetPixel(10, 40));
+
+        Console.WriteLine("== Xr03H");
+        Xr03H scene = new Xr03H();
+        scene.Zt9b5("lobby");
+        scene.n6JKq(800, 800, 960, 540);
+        Console.WriteLine("scene name: " + scene.Ex5o8());
+        Console.WriteLine("canvas loaded: " + scene.Ti69N(picture));
+        scene.Pq50Mx(40, 30, 0.5);
+        string canvasPath = Path.Combine(Path.GetTempPath(), "example-canvas.png");
+        scene.j5M0W(canvasPath);
+        using (Bitmap canvas = new Bitmap(canvasPath))
+            Console.WriteLine("canvas " + canvas.Width + "x" + canvas.Height + " saved to " + canvasPath + ", pixel " + canvas.GetPixel(5, 5));
+        string reportPath = Path.Combine(Path.GetTempPath(), "example-report.txt");
+        scene.Fs1d9(reportPath);
+        Console.WriteLine("report written to " + reportPath + ":");
+        Console.Write(File.ReadAllText(reportPath));
     }
 
     public class NoiseSettings
