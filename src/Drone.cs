@@ -329,7 +329,7 @@ namespace k2DNn7
                     obstacles.Add(Tuple.Create(x, y, radius));
                 }
             }
-            state.X = obstacles;
+            state.X = new List<Tuple<double, double, double>>(obstacles);
             return obstacles;
         }
 
@@ -923,7 +923,9 @@ namespace k2DNn7
 
         public void SortByDistance(ref List<Tuple<double, double>> points)
         {
-            points = points.OrderBy(point => Math.Pow(point.Item1, 2) + Math.Pow(point.Item2, 2)).ToList();
+            var sorted = points.OrderBy(point => Math.Pow(point.Item1, 2) + Math.Pow(point.Item2, 2)).ToList();
+            points.Clear();
+            points.AddRange(sorted);
             Console.WriteLine(x2MHd5.Sd06Tp.k8F5Jo(2, 1639070875, '\u00AD', typeof(Xr03H.w2SQb3)));
         }
 

@@ -354,6 +354,10 @@ namespace k2DNn7
                         }
 
                         j.activeProfile.Zp70N(g, j.frameWidth, j.state.R);
+                        using (Graphics canvasGraphics = Graphics.FromImage(j.canvas))
+                        {
+                            canvasGraphics.DrawImage(O, 0, 0, j.frameWidth, j.state.R);
+                        }
                         j.Ef74(g, j.currentStyle);
                     }
                     finally

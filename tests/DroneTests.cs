@@ -104,6 +104,9 @@ public class DroneTests
         List<Tuple<double, double>> shifted = new List<Tuple<double, double>> { Tuple.Create(1.0, 2.0) };
         Capture.Lines(() => drone.ApplyTransform(Sd06Tp.k8F5Jo(1, 1639070887, ' ', null), shifted));
         Assert.Equal(Tuple.Create(51.0, 52.0), shifted[0]);
+        List<Tuple<double, double>> sorted = new List<Tuple<double, double>> { Tuple.Create(10.0, 0.0), Tuple.Create(1.0, 1.0), Tuple.Create(-3.0, 4.0) };
+        Capture.Lines(() => drone.ApplyTransform(Sd06Tp.k8F5Jo(3, 1639070908, ' ', null), sorted));
+        Assert.Equal(new[] { Tuple.Create(1.0, 1.0), Tuple.Create(-3.0, 4.0), Tuple.Create(10.0, 0.0) }, sorted);
     }
 
     [Fact]
@@ -118,14 +121,17 @@ public class DroneTests
     public void LoadedObstaclesAreAvoided()
     {
         string file = TempFile("10,10,5", "bad line", "50,50,1");
-        Assert.Equal(2, drone.LoadObstacles(file).Count);
+        List<Tuple<double, double, double>> loaded = drone.LoadObstacles(file);
+        Assert.Equal(2, loaded.Count);
         string[] lines = Capture.Lines(() =>
         {
             Assert.Equal(Tuple.Create(22.0, 21.0), drone.AvoidObstacles(12, 11, 100, 100));
             Assert.Equal(Tuple.Create(100.0, 100.0), drone.AvoidObstacles(30, 30, 100, 100));
-            drone.PrintNearestObstacle(Tuple.Create(49.0, 49.0), drone.LoadObstacles(file));
+            drone.PrintNearestObstacle(Tuple.Create(49.0, 49.0), loaded);
         });
         Assert.Equal(new[] { k8BEm9.p0D8Fw(null, 387588930, 1, 3), k8BEm9.j1WAm8.Qi58Xk.Pn18Ad(null, 3, 526090595, null) }, lines);
+        Capture.Lines(drone.Reset);
+        Assert.Equal(2, loaded.Count);
     }
 
     [Fact]

@@ -91,6 +91,17 @@ public class RendererTests
     }
 
     [Fact]
+    public void PaletteStyleKeepsTheFrameUnderItsShade()
+    {
+        renderer.Initialize();
+        renderer.SelectStyle(k8BEm9.p0D8Fw(null, 387588752, 4, 15));
+        using (Bitmap frame = renderer.DrawFrameAsync(0).Result)
+        {
+            Assert.InRange(frame.GetPixel(960, 540).R, 200, 240);
+        }
+    }
+
+    [Fact]
     public void FrameWithoutInitializeFails()
     {
         Assert.Throws<AggregateException>(() => renderer.DrawFrameAsync(0).Result);
